@@ -1,0 +1,27 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using CoDIA.Extension.EDDDataTypes.ListItem;
+
+    /// <summary>
+    /// Provides the local menu item list for the CoDIA menu Online/PSStartOrOpenVerification::426072709/PSStartOrOpenVerification::426072709::1_HMIMenu.
+    /// </summary>
+    /// <remarks>
+    /// This type was generated. Changes to this file might be overwritten by the framework.
+    /// </remarks>
+    internal class Online_PSStartOrOpenVerification_426072709_733475202_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        /// <summary>
+        /// Gets the menu item list.
+        /// </summary>
+        /// <returns>
+        /// Returns the menu items.
+        /// </returns>
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[] {
+                    new ParameterMenuListItem("Local_WatchExistingVerification_1"), 
+                    new MenuMenuListItem("Online_PSStartOrOpenVerification_HelpArea_426072709_733475202_1")};
+        }
+    }
+}

@@ -1,0 +1,26 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    using System.Xml.Serialization;
+    using global::CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Extension.EDDDataTypes.SystemApi;
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("CoDIA CodeGenerator", "1.6.0.10393")]
+    internal  class Offline_EndOfPreselection_HelpArea_2048803070_2055913480_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    {
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        {
+            return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+							new global::CoDIA.Extension.EDDDataTypes.ListItem.ImageMenuListItem(
+					/* int sI  */ 0,
+					/* MenuListItemAttribute mliaAttribute  */ global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.WithImage,
+					/* DataObjectReferenceValue cxrValue  */ new DataObjectReferenceValue( "EndOfPreselection_2048803070_2055913480_1_Image" ),
+					/* bool bInPackage */ false)
+							};
+
+        }
+    }
+}

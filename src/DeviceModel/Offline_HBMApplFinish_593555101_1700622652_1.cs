@@ -1,0 +1,18 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel {
+    using CoDIA.Extension.EDDDataTypes.ListItem;
+    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using CoDIA.Infrastructure.Localization;
+    using System.Drawing;
+    using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+
+
+    internal class Offline_HBMApplFinish_593555101_1700622652_1_MenuItemsList : IEDDMenuItemsListProvider {
+
+        public MenuListItem[] GetList() {
+            MenuListItem[] ret = new MenuListItem[2];
+                    ret[0] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources","WizardFinishText_OH","0a25182f-3105-c0a2-9574-999ec8bba9a6","Wizard has been completely and successfully executed.","Textparameter"), new Font(true, false, false, 100.0, Color.FromArgb(0, 89, 122), Color.Empty));
+                    ret[1] = new MenuMenuListItem("Offline_HBMApplFinish_HelpArea_593555101_1700622652_1");
+            return ret;
+        }
+    }
+}

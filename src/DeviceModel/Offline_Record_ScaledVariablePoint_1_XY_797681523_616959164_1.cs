@@ -1,0 +1,17 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel {
+    using CoDIA.Extension.EDDDataTypes.ListItem;
+    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using CoDIA.Infrastructure.Localization;
+    using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+
+
+    internal class Offline_Record_ScaledVariablePoint_1_XY_797681523_616959164_1_MenuItemsList : IEDDMenuItemsListProvider {
+
+        public MenuListItem[] GetList() {
+            return new MenuListItem[] {
+                            new ParameterMenuListItem("PRES_ScaledVariablePoint_1_X_1"),
+                            new ParameterMenuListItem("PRES_ScaledVariablePoint_1_Y_1")
+            };
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel {
+    using System.Collections.Generic;
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+    using global::CoDIA.Infrastructure.Localization;
+    
+    
+    /// <summary>
+    /// This class returns a list of MenuItems that are shown on a page or inside a group.
+    /// </summary>
+    internal class Offline_CompareModulPage_1708053578_258952705_1_MenuItemsList : IEDDMenuItemsListProvider {
+        
+        /// <summary>
+        /// Returns the List of MenuItems for a specific usecase.
+        /// </summary>
+        public MenuListItem[] GetList() {
+            return new MenuListItem[] {
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.MethodMenuListItem("Parameters.Local_CompareModule_1", 150, 20)};
+        }
+    }
+}

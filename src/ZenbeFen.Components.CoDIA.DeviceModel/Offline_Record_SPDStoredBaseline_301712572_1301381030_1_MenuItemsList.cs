@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Localization;
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{   
+    internal class Offline_Record_SPDStoredBaseline_301712572_1301381030_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        #region Class methods
+        /// <summary>
+        /// Returns the list of MenuListItems
+        /// <returns>List of MenuListItems</returns>
+        /// </summary>
+        public MenuListItem[] GetList()
+        {
+            MenuListItem[] returnList = new MenuListItem[]
+            {
+        new ParameterMenuListItem("SPV_SPDPreviousBaselineTimestamp_1"), new ParameterMenuListItem("SPV_SPDPreviousBaselineResistance_1"), new ParameterMenuListItem("SPV_SPDPreviousBaselineSupplyVoltage_1")
+            };
+            return returnList;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,7 @@
+public class ClassificationAsString
+{
+	public override string ToString()
+	{
+		return ClassificationId.pressure.ToString();
+	}
+}

@@ -1,0 +1,7 @@
+public class DeviceIdAsString
+{
+	public override string ToString()
+	{
+		return 49.ToString();
+	}
+}

@@ -1,0 +1,7 @@
+public class DeviceRevisionAsString
+{
+	public override string ToString()
+	{
+		return 1.ToString();
+	}
+}

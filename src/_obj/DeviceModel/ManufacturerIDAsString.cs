@@ -1,0 +1,7 @@
+public class ManufacturerIDAsString
+{
+	public override string ToString()
+	{
+		return 17.ToString();
+	}
+}

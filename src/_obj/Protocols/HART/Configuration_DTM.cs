@@ -1,0 +1,6 @@
+using System;
+
+class Configuration_DTM
+{
+	public const string Version = "1.67.0.805";
+}
