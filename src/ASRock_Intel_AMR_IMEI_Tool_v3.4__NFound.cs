@@ -1,10 +1,11 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-	using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-	using CoDIA.Extension.EDDDataTypes.ListItem;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using CoDIA.Infrastructure.Localization;
+	using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+	using global::CoDIA.Extension.EDDDataTypes.ListItem;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::CoDIA.Infrastructure.Localization;
 	using System.Drawing;
+	using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 	//
 	// Offline_906_Record_SSD_SSDEventOutOfRangeCategory_1_MenuItemsList

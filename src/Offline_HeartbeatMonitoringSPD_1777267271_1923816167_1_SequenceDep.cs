@@ -7,7 +7,7 @@ using CoDIA.Extension.Frameworks.DataObjects.Framework;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public class Offline_HeartbeatMonitoringSPD_1777267271_1923816167_1_SequenceDep
-       : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.SequenceRule
+       : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.SequenceRule
     {
         #region Fields
 
@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         #endregion
 
-        protected override void OnParameterWritten(IDataObjectBase parameter, CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType buttonType, bool success)
+        protected override void OnParameterWritten(IDataObjectBase parameter, global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType buttonType, bool success)
         {
             base.OnParameterWritten(parameter, buttonType, success);
             if (parameter.IsDeviceParameter)
@@ -32,13 +32,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             if (oldNumber == 0 && newNumber == 0 && _IsInitializationOfButtonsDone == false)
             {
-                Abort.SetIcon(new CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Cancel.gif"));
-                Abort.SetLabel(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "a4aca3c1-e5a3-c695-9071-919ec2adad52", "Cancel", "-"));
-                Abort.SetHelp(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "f801a3c1-e5a3-c695-9071-919ec2adadb1", "Cancel_TT", "-"));
-                Previous.SetIcon(new CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Previous.gif"));
-                Previous.SetLabel(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Previous", "18aca3c1-e5a3-c695-907e-a295d5b1b0c7", "Previous", "-"));
-                Next.SetIcon(new CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
-                Next.SetLabel(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "a4aca3c1-e5a3-c695-907c-95a8d3484152", "Next", "-"));
+                Abort.SetIcon(new global::CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Cancel.gif"));
+                Abort.SetLabel(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "a4aca3c1-e5a3-c695-9071-919ec2adad52", "Cancel", "-"));
+                Abort.SetHelp(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "f801a3c1-e5a3-c695-9071-919ec2adadb1", "Cancel_TT", "-"));
+                Previous.SetIcon(new global::CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Previous.gif"));
+                Previous.SetLabel(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Previous", "18aca3c1-e5a3-c695-907e-a295d5b1b0c7", "Previous", "-"));
+                Next.SetIcon(new global::CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
+                Next.SetLabel(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "a4aca3c1-e5a3-c695-907c-95a8d3484152", "Next", "-"));
                 Previous.Disable();
                 Next.Disable();
                 Abort.Disable();
@@ -53,10 +53,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public override void DoCalculate(object sender, IPublishingReasons reason, ButtonControl button)
         {
             //Implementation of Dependency 'SequenceDep' used by menu Offline_HeartbeatMonitoringSPD_1777267271_1923816167_1
-            var IsSwOptionHeartbeatMonitoringOffline = _arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated8DataObject;
-            var EDDParamSILStatusCodeOffline = _arguments[1] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            var IsSwOptionHeartbeatMonitoringOffline = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated8DataObject;
+            var EDDParamSILStatusCodeOffline = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 
-            CoDIA.Infrastructure.Logging.Log.Debug(this, "Menu Item Visibility Dependencies of menu HeartbeatMonitoringSPD");
+            global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Menu Item Visibility Dependencies of menu HeartbeatMonitoringSPD");
 
             //8.2.2:required  => Die Inhalte der Argumentenliste werden gesetzt, wenn PublishingReasonArguments gesendet wurden
             calcInfo.CheckArgument(EDDParamSILStatusCodeOffline);
@@ -77,11 +77,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         Previous.Hide();
                         Previous.Disable();
-                        Abort.SetIcon(new CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Cancel.gif"));
-                        Abort.SetLabel(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "a4aca3c1-e5a3-c695-9071-919ec2adad52", "Cancel", "-"));
-                        Abort.SetHelp(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "f801a3c1-e5a3-c695-9071-919ec2adadb1", "Cancel_TT", "-"));
-                        Next.SetIcon(new CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
-                        Next.SetLabel(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "a4aca3c1-e5a3-c695-907c-95a8d3484152", "Next", "-"));
+                        Abort.SetIcon(new global::CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Cancel.gif"));
+                        Abort.SetLabel(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "a4aca3c1-e5a3-c695-9071-919ec2adad52", "Cancel", "-"));
+                        Abort.SetHelp(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "f801a3c1-e5a3-c695-9071-919ec2adadb1", "Cancel_TT", "-"));
+                        Next.SetIcon(new global::CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
+                        Next.SetLabel(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "a4aca3c1-e5a3-c695-907c-95a8d3484152", "Next", "-"));
                         Next.Show();
                         Next.Disable();
                         if ((IsSwOptionHeartbeatMonitoringOffline.Value & 1) == 1)
@@ -123,11 +123,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         Previous.Show();
                         Previous.Enable();
-                        Abort.SetIcon(new CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Cancel.gif"));
-                        Abort.SetLabel(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "a4aca3c1-e5a3-c695-9071-919ec2adad52", "Cancel", "-"));
-                        Abort.SetHelp(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "f801a3c1-e5a3-c695-9071-919ec2adadb1", "Cancel_TT", "-"));
-                        Next.SetIcon(new CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
-                        Next.SetLabel(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "a4aca3c1-e5a3-c695-907c-95a8d3484152", "Next", "-"));
+                        Abort.SetIcon(new global::CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Cancel.gif"));
+                        Abort.SetLabel(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "a4aca3c1-e5a3-c695-9071-919ec2adad52", "Cancel", "-"));
+                        Abort.SetHelp(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "f801a3c1-e5a3-c695-9071-919ec2adadb1", "Cancel_TT", "-"));
+                        Next.SetIcon(new global::CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
+                        Next.SetLabel(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "a4aca3c1-e5a3-c695-907c-95a8d3484152", "Next", "-"));
                         Next.Show();
                         Next.Disable();
                         if (EDDParamSILStatusCodeOffline.Value == 33138)
@@ -173,11 +173,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         Previous.Show();
                         Previous.Enable();
-                        Abort.SetIcon(new CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Cancel.gif"));
-                        Abort.SetLabel(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "a4aca3c1-e5a3-c695-9071-919ec2adad52", "Cancel", "-"));
-                        Abort.SetHelp(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "f801a3c1-e5a3-c695-9071-919ec2adadb1", "Cancel_TT", "-"));
-                        Next.SetIcon(new CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
-                        Next.SetLabel(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "a4aca3c1-e5a3-c695-907c-95a8d3484152", "Next", "-"));
+                        Abort.SetIcon(new global::CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Cancel.gif"));
+                        Abort.SetLabel(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "a4aca3c1-e5a3-c695-9071-919ec2adad52", "Cancel", "-"));
+                        Abort.SetHelp(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "f801a3c1-e5a3-c695-9071-919ec2adadb1", "Cancel_TT", "-"));
+                        Next.SetIcon(new global::CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
+                        Next.SetLabel(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "a4aca3c1-e5a3-c695-907c-95a8d3484152", "Next", "-"));
                         Next.Show();
                         Next.Enable();
                         if (button == null)
@@ -216,11 +216,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         Previous.Show();
                         Previous.Enable();
-                        Abort.SetIcon(new CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Cancel.gif"));
-                        Abort.SetLabel(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "a4aca3c1-e5a3-c695-9071-919ec2adad52", "Cancel", "-"));
-                        Abort.SetHelp(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "f801a3c1-e5a3-c695-9071-919ec2adadb1", "Cancel_TT", "-"));
-                        Next.SetIcon(new CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
-                        Next.SetLabel(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "a4aca3c1-e5a3-c695-907c-95a8d3484152", "Next", "-"));
+                        Abort.SetIcon(new global::CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Cancel.gif"));
+                        Abort.SetLabel(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "a4aca3c1-e5a3-c695-9071-919ec2adad52", "Cancel", "-"));
+                        Abort.SetHelp(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "f801a3c1-e5a3-c695-9071-919ec2adadb1", "Cancel_TT", "-"));
+                        Next.SetIcon(new global::CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
+                        Next.SetLabel(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "a4aca3c1-e5a3-c695-907c-95a8d3484152", "Next", "-"));
                         Next.Show();
                         Next.Enable();
                         if (button == null)
@@ -259,11 +259,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         Previous.Show();
                         Previous.Enable();
-                        Abort.SetIcon(new CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Cancel.gif"));
-                        Abort.SetLabel(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "a4aca3c1-e5a3-c695-9071-919ec2adad52", "Cancel", "-"));
-                        Abort.SetHelp(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "f801a3c1-e5a3-c695-9071-919ec2adadb1", "Cancel_TT", "-"));
-                        Next.SetIcon(new CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
-                        Next.SetLabel(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "a4aca3c1-e5a3-c695-907c-95a8d3484152", "Next", "-"));
+                        Abort.SetIcon(new global::CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Cancel.gif"));
+                        Abort.SetLabel(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "a4aca3c1-e5a3-c695-9071-919ec2adad52", "Cancel", "-"));
+                        Abort.SetHelp(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "f801a3c1-e5a3-c695-9071-919ec2adadb1", "Cancel_TT", "-"));
+                        Next.SetIcon(new global::CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
+                        Next.SetLabel(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "a4aca3c1-e5a3-c695-907c-95a8d3484152", "Next", "-"));
                         Next.Show();
                         Next.Enable();
                         if (button == null)
@@ -302,11 +302,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         Previous.Show();
                         Previous.Enable();
-                        Abort.SetIcon(new CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Cancel.gif"));
-                        Abort.SetLabel(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "a4aca3c1-e5a3-c695-9071-919ec2adad52", "Cancel", "-"));
-                        Abort.SetHelp(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "f801a3c1-e5a3-c695-9071-919ec2adadb1", "Cancel_TT", "-"));
-                        Next.SetIcon(new CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
-                        Next.SetLabel(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "a4aca3c1-e5a3-c695-907c-95a8d3484152", "Next", "-"));
+                        Abort.SetIcon(new global::CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Cancel.gif"));
+                        Abort.SetLabel(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "a4aca3c1-e5a3-c695-9071-919ec2adad52", "Cancel", "-"));
+                        Abort.SetHelp(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "f801a3c1-e5a3-c695-9071-919ec2adadb1", "Cancel_TT", "-"));
+                        Next.SetIcon(new global::CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
+                        Next.SetLabel(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "a4aca3c1-e5a3-c695-907c-95a8d3484152", "Next", "-"));
                         Next.Show();
                         Next.Enable();
                         if (button == null)
@@ -345,11 +345,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         Previous.Show();
                         Previous.Enable();
-                        Abort.SetIcon(new CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Confirm.gif"));
-                        Abort.SetLabel(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Finish", "a4aca3c1-e5a3-c695-9074-999ec8bba952", "End of sequence", "-"));
-                        Abort.SetHelp(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Empty text", "456d7074-7920-7465-7874-000000000000", "", "-"));
-                        Next.SetIcon(new CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
-                        Next.SetLabel(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "a4aca3c1-e5a3-c695-907c-95a8d3484152", "Next", "-"));
+                        Abort.SetIcon(new global::CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Confirm.gif"));
+                        Abort.SetLabel(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Finish", "a4aca3c1-e5a3-c695-9074-999ec8bba952", "End of sequence", "-"));
+                        Abort.SetHelp(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Empty text", "456d7074-7920-7465-7874-000000000000", "", "-"));
+                        Next.SetIcon(new global::CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
+                        Next.SetLabel(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "a4aca3c1-e5a3-c695-907c-95a8d3484152", "Next", "-"));
                         Next.Disable();
                         Next.Hide();
                         if (button == null)

@@ -7,19 +7,19 @@ using CoDIA.Extension.Frameworks.DataObjects.Framework;
 namespace ZenbeFen.Components.CoDIA.DeviceModel    
 {
     public class Online_Heartbeat20_1923816167_980245669_1_MenuItemsList_GlobalDep :
-CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
     {
         #region Dependency functions
 
-        public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
-            var DataObject = this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
-            var IsSwOptionHeartbeatVerificationOnline = _arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject;
+            var DataObject = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
+            var IsSwOptionHeartbeatVerificationOnline = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject;
 
             //8.2.2:required  => Die Inhalte der Argumentenliste werden gesetzt, wenn PublishingReasonArguments gesendet wurden
             calcInfo.CheckArgument(IsSwOptionHeartbeatVerificationOnline);
 
-            CoDIA.Infrastructure.Logging.Log.Debug(this, "Dependency:IsSwOptionHeartbeatVerification started to change menu item visibility from Online_Heartbeat20_1923816167_980245669_1");
+            global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Dependency:IsSwOptionHeartbeatVerification started to change menu item visibility from Online_Heartbeat20_1923816167_980245669_1");
 
             if ((IsSwOptionHeartbeatVerificationOnline.Value & 32) == 32)
             {
@@ -33,9 +33,9 @@ CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
             }
             calcInfo.CheckAttribute(DataObject, "MenuItems");
 
-            CoDIA.Infrastructure.Logging.Log.Debug(this, "Menu Item Visibility Dependencies of menu Heartbeat20");
+            global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Menu Item Visibility Dependencies of menu Heartbeat20");
 
-            CoDIA.Infrastructure.Logging.Log.Debug(this, "Dependency:IsSwOptionEnabledHeartbeatVerificationAndMonitoring started to change menu item visibility from Online_Heartbeat20_1923816167_980245669_1");
+            global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Dependency:IsSwOptionEnabledHeartbeatVerificationAndMonitoring started to change menu item visibility from Online_Heartbeat20_1923816167_980245669_1");
 
             if ((IsSwOptionHeartbeatVerificationOnline.Value & 32) == 32 && (IsSwOptionHeartbeatVerificationOnline.Value & 64) == 64)
             {
@@ -49,9 +49,9 @@ CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
             }
             calcInfo.CheckAttribute(DataObject, "MenuItems");
 
-            CoDIA.Infrastructure.Logging.Log.Debug(this, "Menu Item Visibility Dependencies of menu Heartbeat20");
+            global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Menu Item Visibility Dependencies of menu Heartbeat20");
 
-            CoDIA.Infrastructure.Logging.Log.Debug(this, "Dependency:IsSwOptionEnabledHeartbeatVerificationAndMonitoring started to change menu item visibility from Online_Heartbeat20_1923816167_980245669_1");
+            global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Dependency:IsSwOptionEnabledHeartbeatVerificationAndMonitoring started to change menu item visibility from Online_Heartbeat20_1923816167_980245669_1");
 
             if ((IsSwOptionHeartbeatVerificationOnline.Value & 32) == 32 && (IsSwOptionHeartbeatVerificationOnline.Value & 64) == 64)
             {
@@ -65,9 +65,9 @@ CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
             }
             calcInfo.CheckAttribute(DataObject, "MenuItems");
 
-            CoDIA.Infrastructure.Logging.Log.Debug(this, "Menu Item Visibility Dependencies of menu Heartbeat20");
+            global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Menu Item Visibility Dependencies of menu Heartbeat20");
 
-            CoDIA.Infrastructure.Logging.Log.Debug(this, "Dependency:IsSwOptionEnabledHeartbeatVerificationAndMonitoring started to change menu item visibility from Online_Heartbeat20_1923816167_980245669_1");
+            global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Dependency:IsSwOptionEnabledHeartbeatVerificationAndMonitoring started to change menu item visibility from Online_Heartbeat20_1923816167_980245669_1");
 
             if ((IsSwOptionHeartbeatVerificationOnline.Value & 32) == 32 && (IsSwOptionHeartbeatVerificationOnline.Value & 64) == 64)
             {
@@ -81,7 +81,7 @@ CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
             }
             calcInfo.CheckAttribute(DataObject, "MenuItems");
 
-            CoDIA.Infrastructure.Logging.Log.Debug(this, "Menu Item Visibility Dependencies of menu Heartbeat20");
+            global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Menu Item Visibility Dependencies of menu Heartbeat20");
 
         }
 

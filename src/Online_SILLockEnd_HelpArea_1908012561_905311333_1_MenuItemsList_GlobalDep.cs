@@ -6,13 +6,13 @@ using CoDIA.Extension.Frameworks.DataObjects.Framework;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    public class Online_SILLockEnd_HelpArea_1908012561_905311333_1_MenuItemsList_GlobalDep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+    public class Online_SILLockEnd_HelpArea_1908012561_905311333_1_MenuItemsList_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
     {
         #region Dependency functions
 
-        public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
-            var DataObject = this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
+            var DataObject = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
 
             DataObject.SetItemPrintability(3, false);
         }

@@ -5,26 +5,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using System.ComponentModel.Design;
     using System.CodeDom;
 
-    using CoDIA.Extension.EDDDataTypes.Framework;
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework.Model;
-    using CoDIA.Extension.Datatypes;
-    using CoDIA.Extension.Datatypes.Framework;
-    using CoDIA.Extension.Frameworks;
-    using CoDIA.Extension.Interfaces.Generator;
-    using CoDIA.Extension.Interfaces;
-    using CoDIA.Extension.Services.Framework;
-    using CoDIA.Frameworks.DeviceApplicationModules;
-    using CoDIA.Infrastructure.Library.DeviceApplicationModuleBuilder.Interfaces;
+    using global::CoDIA.Extension.EDDDataTypes.Framework;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Model;
+    using global::CoDIA.Extension.Datatypes;
+    using global::CoDIA.Extension.Datatypes.Framework;
+    using global::CoDIA.Extension.Frameworks;
+    using global::CoDIA.Extension.Interfaces.Generator;
+    using global::CoDIA.Extension.Interfaces;
+    using global::CoDIA.Extension.Services.Framework;
+    using global::CoDIA.Frameworks.DeviceApplicationModules;
+    using global::CoDIA.Infrastructure.Library.DeviceApplicationModuleBuilder.Interfaces;
 
 
-    using Attributes_DataObjects = CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using Attributes_EDDDataObjects = CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using Constraints = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using Rules = CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using PD_ProtocolSpecific_HART = CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+    using Attributes_DataObjects = global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using Attributes_EDDDataObjects = global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using Constraints = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+    using Rules = global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using PD_ProtocolSpecific_HART = global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
     
     /// <summary>
     /// Offline Device Model for On Device Based DTM.

@@ -1,9 +1,10 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Infrastructure.Localization;
     using System.Drawing;
-    using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+    using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
+    using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 
 
     internal class Offline_HBMApplFinish_593555101_1700622652_1_MenuItemsList : IEDDMenuItemsListProvider {

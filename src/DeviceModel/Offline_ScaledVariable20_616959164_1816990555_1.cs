@@ -1,8 +1,8 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Infrastructure.Localization;
-    using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 
 
     internal class Offline_ScaledVariable20_616959164_1816990555_1_MenuItemsList : IEDDMenuItemsListProvider {

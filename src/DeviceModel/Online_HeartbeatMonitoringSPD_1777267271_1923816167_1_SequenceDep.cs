@@ -44,13 +44,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             if (oldNumber == 0 && newNumber == 0 && !_IsInitializationOfButtonsDone)
             {
                 
-                Abort.SetIcon(new CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Cancel.gif"));
-                Abort.SetLabel(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "a4aca3c1-e5a3-c695-9071-919ec2adad52", "Cancel", "-"));
-                Abort.SetHelp(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "f801a3c1-e5a3-c695-9071-919ec2adadb1", "Cancel_TT", "-"));
-                Previous.SetIcon(new CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Previous.gif"));
-                Previous.SetLabel(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Previous", "18aca3c1-e5a3-c695-907e-a295d5b1b0c7", "Previous", "-"));
-                Next.SetIcon(new CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
-                Next.SetLabel(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "a4aca3c1-e5a3-c695-907c-95a8d3484152", "Next", "-"));
+                Abort.SetIcon(new global::CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Cancel.gif"));
+                Abort.SetLabel(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "a4aca3c1-e5a3-c695-9071-919ec2adad52", "Cancel", "-"));
+                Abort.SetHelp(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "f801a3c1-e5a3-c695-9071-919ec2adadb1", "Cancel_TT", "-"));
+                Previous.SetIcon(new global::CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Previous.gif"));
+                Previous.SetLabel(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Previous", "18aca3c1-e5a3-c695-907e-a295d5b1b0c7", "Previous", "-"));
+                Next.SetIcon(new global::CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
+                Next.SetLabel(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "a4aca3c1-e5a3-c695-907c-95a8d3484152", "Next", "-"));
 
                 Previous.Disable();
                 Next.Disable();
@@ -91,11 +91,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 case (ushort)ERemoteApplicationPages.HeartbeatMonitoringSPD_Page1:
                     Previous.Hide();
                     Previous.Disable();
-                    Abort.SetIcon(new CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Cancel.gif"));
-                    Abort.SetLabel(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "a4aca3c1-e5a3-c695-9071-919ec2adad52", "Cancel", "-"));
-                    Abort.SetHelp(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "f801a3c1-e5a3-c695-9071-919ec2adadb1", "Cancel_TT", "-"));
-                    Next.SetIcon(new CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
-                    Next.SetLabel(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "a4aca3c1-e5a3-c695-907c-95a8d3484152", "Next", "-"));
+                    Abort.SetIcon(new global::CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Cancel.gif"));
+                    Abort.SetLabel(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "a4aca3c1-e5a3-c695-9071-919ec2adad52", "Cancel", "-"));
+                    Abort.SetHelp(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "f801a3c1-e5a3-c695-9071-919ec2adadb1", "Cancel_TT", "-"));
+                    Next.SetIcon(new global::CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
+                    Next.SetLabel(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "a4aca3c1-e5a3-c695-907c-95a8d3484152", "Next", "-"));
 
                     Next.Show();
                     Next.Disable();
@@ -134,11 +134,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     break;                case (ushort)ERemoteApplicationPages.HeartbeatMonitoringSPD_Page2:
                     Previous.Show();
                     Previous.Enable();
-                    Abort.SetIcon(new CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Cancel.gif"));
-                    Abort.SetLabel(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "a4aca3c1-e5a3-c695-9071-919ec2adad52", "Cancel", "-"));
-                    Abort.SetHelp(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "f801a3c1-e5a3-c695-9071-919ec2adadb1", "Cancel_TT", "-"));
-                    Next.SetIcon(new CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
-                    Next.SetLabel(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "a4aca3c1-e5a3-c695-907c-95a8d3484152", "Next", "-"));
+                    Abort.SetIcon(new global::CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Cancel.gif"));
+                    Abort.SetLabel(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "a4aca3c1-e5a3-c695-9071-919ec2adad52", "Cancel", "-"));
+                    Abort.SetHelp(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "f801a3c1-e5a3-c695-9071-919ec2adadb1", "Cancel_TT", "-"));
+                    Next.SetIcon(new global::CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
+                    Next.SetLabel(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "a4aca3c1-e5a3-c695-907c-95a8d3484152", "Next", "-"));
 
                     Next.Show();
                     Next.Disable();
@@ -180,11 +180,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     break;                case (ushort)ERemoteApplicationPages.HeartbeatMonitoringSPD_Page3:
                     Previous.Show();
                     Previous.Enable();
-                    Abort.SetIcon(new CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Cancel.gif"));
-                    Abort.SetLabel(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "a4aca3c1-e5a3-c695-9071-919ec2adad52", "Cancel", "-"));
-                    Abort.SetHelp(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "f801a3c1-e5a3-c695-9071-919ec2adadb1", "Cancel_TT", "-"));
-                    Next.SetIcon(new CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
-                    Next.SetLabel(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "a4aca3c1-e5a3-c695-907c-95a8d3484152", "Next", "-"));
+                    Abort.SetIcon(new global::CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Cancel.gif"));
+                    Abort.SetLabel(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "a4aca3c1-e5a3-c695-9071-919ec2adad52", "Cancel", "-"));
+                    Abort.SetHelp(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "f801a3c1-e5a3-c695-9071-919ec2adadb1", "Cancel_TT", "-"));
+                    Next.SetIcon(new global::CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
+                    Next.SetLabel(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "a4aca3c1-e5a3-c695-907c-95a8d3484152", "Next", "-"));
 
                     Next.Show();
                     Next.Enable();
@@ -217,11 +217,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     break;                case (ushort)ERemoteApplicationPages.HeartbeatMonitoringSPD_Page4:
                     Previous.Show();
                     Previous.Enable();
-                    Abort.SetIcon(new CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Cancel.gif"));
-                    Abort.SetLabel(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "a4aca3c1-e5a3-c695-9071-919ec2adad52", "Cancel", "-"));
-                    Abort.SetHelp(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "f801a3c1-e5a3-c695-9071-919ec2adadb1", "Cancel_TT", "-"));
-                    Next.SetIcon(new CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
-                    Next.SetLabel(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "a4aca3c1-e5a3-c695-907c-95a8d3484152", "Next", "-"));
+                    Abort.SetIcon(new global::CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Cancel.gif"));
+                    Abort.SetLabel(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "a4aca3c1-e5a3-c695-9071-919ec2adad52", "Cancel", "-"));
+                    Abort.SetHelp(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "f801a3c1-e5a3-c695-9071-919ec2adadb1", "Cancel_TT", "-"));
+                    Next.SetIcon(new global::CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
+                    Next.SetLabel(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "a4aca3c1-e5a3-c695-907c-95a8d3484152", "Next", "-"));
 
                     Next.Show();
                     Next.Enable();
@@ -254,11 +254,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     break;                case (ushort)ERemoteApplicationPages.HeartbeatMonitoringSPD_Page5:
                     Previous.Show();
                     Previous.Enable();
-                    Abort.SetIcon(new CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Cancel.gif"));
-                    Abort.SetLabel(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "a4aca3c1-e5a3-c695-9071-919ec2adad52", "Cancel", "-"));
-                    Abort.SetHelp(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "f801a3c1-e5a3-c695-9071-919ec2adadb1", "Cancel_TT", "-"));
-                    Next.SetIcon(new CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
-                    Next.SetLabel(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "a4aca3c1-e5a3-c695-907c-95a8d3484152", "Next", "-"));
+                    Abort.SetIcon(new global::CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Cancel.gif"));
+                    Abort.SetLabel(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "a4aca3c1-e5a3-c695-9071-919ec2adad52", "Cancel", "-"));
+                    Abort.SetHelp(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "f801a3c1-e5a3-c695-9071-919ec2adadb1", "Cancel_TT", "-"));
+                    Next.SetIcon(new global::CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
+                    Next.SetLabel(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "a4aca3c1-e5a3-c695-907c-95a8d3484152", "Next", "-"));
 
                     Next.Show();
                     Next.Enable();
@@ -291,11 +291,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     break;                case (ushort)ERemoteApplicationPages.HeartbeatMonitoringSPD_Page6:
                     Previous.Show();
                     Previous.Enable();
-                    Abort.SetIcon(new CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Confirm.gif"));
-                    Abort.SetLabel(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Finish", "a4aca3c1-e5a3-c695-9074-999ec8bba952", "End of sequence", "-"));
-                    Abort.SetHelp(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Empty text", "456d7074-7920-7465-7874-000000000000", "", "-"));
-                    Next.SetIcon(new CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
-                    Next.SetLabel(new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "a4aca3c1-e5a3-c695-907c-95a8d3484152", "Next", "-"));
+                    Abort.SetIcon(new global::CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Confirm.gif"));
+                    Abort.SetLabel(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Finish", "a4aca3c1-e5a3-c695-9074-999ec8bba952", "End of sequence", "-"));
+                    Abort.SetHelp(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Empty text", "456d7074-7920-7465-7874-000000000000", "", "-"));
+                    Next.SetIcon(new global::CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
+                    Next.SetLabel(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "a4aca3c1-e5a3-c695-907c-95a8d3484152", "Next", "-"));
                     Next.Disable();
                     Next.Hide();
                     

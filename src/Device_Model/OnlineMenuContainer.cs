@@ -21,11 +21,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new System.Collections.Generic.List<DataObjectDecoratorAttributeBase>
 			{
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Qualified),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Qualified),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_HeartbeatSPD_1986443254_1120048361_1_MenuItemsList)),
 				new ConstantLabelAttribute( "DeviceModelResources", "XStatisticalPowerDiagnostics", "4120483f-6028-1f01-f018-759ddbe3df8c", " Loop diagnostics", "no description available"),
-				new UserLevelValidityAttribute(CoDIA.Extension.EDDDataTypes.UIUserLevelDefinitions.OPERATOR, _String_Parameters_LocalUserLevel)
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UIUserLevelDefinitions.OPERATOR, _String_Parameters_LocalUserLevel)
 			}.ToArray();
 		}
 
@@ -35,10 +35,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			{
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute( "HELPPAGE"),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_MeasuringUnits_HelpArea_1992080801_237808864_1_MenuItemsList)),
 				new ConstantLabelAttribute( "DeviceModelResources", "MeasuringUnits", "e6e3f41f-1ea9-b7a2-859f-94b4e0606744", "Measuring Units", "no description available"),
-				new UserLevelValidityAttribute(CoDIA.Extension.EDDDataTypes.UIUserLevelDefinitions.OPERATOR, _String_Parameters_LocalUserLevel)
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UIUserLevelDefinitions.OPERATOR, _String_Parameters_LocalUserLevel)
 			}.ToArray();
 		}
 
@@ -47,11 +47,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new System.Collections.Generic.List<DataObjectDecoratorAttributeBase>
 			{
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Qualified),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Qualified),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_MeasuringUnits_1992080801_237808864_1_MenuItemsList)),
 				new ConstantLabelAttribute( "DeviceModelResources", "MeasuringUnits", "e6e3f41f-1ea9-b7a2-859f-94b4e0606744", "Measuring Units", "no description available"),
-				new UserLevelValidityAttribute(CoDIA.Extension.EDDDataTypes.UIUserLevelDefinitions.OPERATOR, _String_Parameters_LocalUserLevel)
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UIUserLevelDefinitions.OPERATOR, _String_Parameters_LocalUserLevel)
 			}.ToArray();
 		}
 
@@ -60,12 +60,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new System.Collections.Generic.List<DataObjectDecoratorAttributeBase>
 			{
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Section),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Section),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
 				new DynamicEDDMenuValueListAttribute(typeof(Online_InfoSensor_2009803689_1006501846_1_MenuItemsList), new bool[]{false}, new bool[]{false}),
 				new DependencyAttribute(typeof(Online_InfoSensor_2009803689_1006501846_1_MenuItemsList_GlobalDep), new string[]{"Parameters.MDI_ModuleAvailable_2"}),
 				new ConstantLabelAttribute( "DeviceModelResources", "Sensor", "e1bc3d66-8243-423e-3531-075a8f967e87", "Sensor", "no description available"),
-				new UserLevelValidityAttribute(CoDIA.Extension.EDDDataTypes.UIUserLevelDefinitions.TECHNICIAN_LOW, _String_Parameters_LocalUserLevel)
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UIUserLevelDefinitions.TECHNICIAN_LOW, _String_Parameters_LocalUserLevel)
 			}.ToArray();
 		}
 
@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			{
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute( "HELPPAGE"),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_SSDStatus_HelpArea_2012583482_1540753638_1_MenuItemsList))
 			}.ToArray();
 		}
@@ -85,11 +85,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new System.Collections.Generic.List<DataObjectDecoratorAttributeBase>
 			{
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.SubSubMenu),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.SubSubMenu),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_SSDStatus_2012583482_1540753638_1_MenuItemsList)),
 				new ConstantLabelAttribute( "DeviceModelResources", "Configuration", "abc3b3c7-f7ac-be96-0e19-513ab1a17a6a", "Configuration", "no description available"),
-				new UserLevelValidityAttribute(CoDIA.Extension.EDDDataTypes.UIUserLevelDefinitions.SERVICE_LOW, _String_Parameters_LocalUserLevel)
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UIUserLevelDefinitions.SERVICE_LOW, _String_Parameters_LocalUserLevel)
 			}.ToArray();
 		}
 
@@ -98,8 +98,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new System.Collections.Generic.List<DataObjectDecoratorAttributeBase>
 			{
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Table),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Table),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_Record_StatusDetails_1564260606_2012583482_1_MenuItemsList)),
 				new ConstantLabelAttribute( "DeviceModelResources", "StatusDetails", "ccebdb03-8c2a-7f44-7f65-7e8da51d6d9d", "Status details", "Record")
 			}.ToArray();
@@ -111,10 +111,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			{
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute( "HELPPAGE"),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_HARTOutput20_HelpArea_2034870578_415768718_1_MenuItemsList)),
 				new ConstantLabelAttribute( "DeviceModelResources", "HARTOutputX", "9998e1de-edb8-bc6e-2119-fd43a1765768", "HART output", "no description available"),
-				new UserLevelValidityAttribute(CoDIA.Extension.EDDDataTypes.UIUserLevelDefinitions.OPERATOR, _String_Parameters_LocalUserLevel)
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UIUserLevelDefinitions.OPERATOR, _String_Parameters_LocalUserLevel)
 			}.ToArray();
 		}
 
@@ -123,11 +123,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new System.Collections.Generic.List<DataObjectDecoratorAttributeBase>
 			{
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Qualified),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Qualified),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_HARTOutput20_2034870578_415768718_1_MenuItemsList)),
 				new ConstantLabelAttribute( "DeviceModelResources", "HARTOutputX", "9998e1de-edb8-bc6e-2119-fd43a1765768", "HART output", "no description available"),
-				new UserLevelValidityAttribute(CoDIA.Extension.EDDDataTypes.UIUserLevelDefinitions.OPERATOR, _String_Parameters_LocalUserLevel)
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UIUserLevelDefinitions.OPERATOR, _String_Parameters_LocalUserLevel)
 			}.ToArray();
 		}
 
@@ -136,12 +136,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new System.Collections.Generic.List<DataObjectDecoratorAttributeBase>
 			{
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Section),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Section),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
 				new DynamicEDDMenuValueListAttribute(typeof(Online_InfoElectronics_2046062235_1006501846_1_MenuItemsList), new bool[]{false}, new bool[]{false}),
 				new DependencyAttribute(typeof(Online_InfoElectronics_2046062235_1006501846_1_MenuItemsList_GlobalDep), new string[]{"Parameters.MDI_ModuleAvailable_1"}),
 				new ConstantLabelAttribute( "DeviceModelResources", "Electronics", "e1cce2fe-23e1-b5ac-9b9c-5ba56459494a", "Electronics", "no description available"),
-				new UserLevelValidityAttribute(CoDIA.Extension.EDDDataTypes.UIUserLevelDefinitions.TECHNICIAN_LOW, _String_Parameters_LocalUserLevel)
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UIUserLevelDefinitions.TECHNICIAN_LOW, _String_Parameters_LocalUserLevel)
 			}.ToArray();
 		}
 
@@ -151,7 +151,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			{
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute( "HELPPAGE"),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_SILLockingDisclaimer_HelpArea_2051304784_905311333_1_MenuItemsList))
 			}.ToArray();
 		}
@@ -161,11 +161,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new System.Collections.Generic.List<DataObjectDecoratorAttributeBase>
 			{
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.SubSubMenu),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.SubSubMenu),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_SILLockingDisclaimer_2051304784_905311333_1_MenuItemsList)),
 				new ConstantLabelAttribute( "DeviceModelResources", "SILPreparation", "f12522cc-18c2-cea1-98be-b1a2cacea3ae", "SIL preparation", "no description available"),
-				new UserLevelValidityAttribute(CoDIA.Extension.EDDDataTypes.UIUserLevelDefinitions.SERVICE_LOW, _String_Parameters_LocalUserLevel)
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UIUserLevelDefinitions.SERVICE_LOW, _String_Parameters_LocalUserLevel)
 			}.ToArray();
 		}
 
@@ -175,10 +175,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			{
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute( "HELPPAGE"),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_DiagnosticSettingsPage20_HelpArea_2052596726_593001299_1_MenuItemsList)),
 				new ConstantLabelAttribute( "DeviceModelResources", "Properties", "091725da-e6ae-adb4-a7a6-c5d9e3c7dbae", "Properties", "no description available"),
-				new UserLevelValidityAttribute(CoDIA.Extension.EDDDataTypes.UIUserLevelDefinitions.OPERATOR, _String_Parameters_LocalUserLevel)
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UIUserLevelDefinitions.OPERATOR, _String_Parameters_LocalUserLevel)
 			}.ToArray();
 		}
 
@@ -187,11 +187,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new System.Collections.Generic.List<DataObjectDecoratorAttributeBase>
 			{
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Qualified),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Qualified),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_DiagnosticSettingsPage20_2052596726_593001299_1_MenuItemsList)),
 				new ConstantLabelAttribute( "DeviceModelResources", "Properties", "091725da-e6ae-adb4-a7a6-c5d9e3c7dbae", "Properties", "no description available"),
-				new UserLevelValidityAttribute(CoDIA.Extension.EDDDataTypes.UIUserLevelDefinitions.OPERATOR, _String_Parameters_LocalUserLevel)
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UIUserLevelDefinitions.OPERATOR, _String_Parameters_LocalUserLevel)
 			}.ToArray();
 		}
 
@@ -201,10 +201,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			{
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute( "HELPPAGE"),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_InfoElectronics_HelpArea_2086736366_2046062235_1_MenuItemsList)),
 				new ConstantLabelAttribute( "DeviceModelResources", "Electronics", "e1cce2fe-23e1-b6ac-9f9c-56ab65534849", "Electronics", "no description available"),
-				new UserLevelValidityAttribute(CoDIA.Extension.EDDDataTypes.UIUserLevelDefinitions.TECHNICIAN_LOW, _String_Parameters_LocalUserLevel)
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UIUserLevelDefinitions.TECHNICIAN_LOW, _String_Parameters_LocalUserLevel)
 			}.ToArray();
 		}
 
@@ -213,11 +213,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new System.Collections.Generic.List<DataObjectDecoratorAttributeBase>
 			{
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Qualified),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Qualified),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_InfoElectronics_2086736366_2046062235_1_MenuItemsList)),
 				new ConstantLabelAttribute( "DeviceModelResources", "Electronics", "e1cce2fe-23e1-b6ac-9f9c-56ab65534849", "Electronics", "no description available"),
-				new UserLevelValidityAttribute(CoDIA.Extension.EDDDataTypes.UIUserLevelDefinitions.TECHNICIAN_LOW, _String_Parameters_LocalUserLevel)
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UIUserLevelDefinitions.TECHNICIAN_LOW, _String_Parameters_LocalUserLevel)
 			}.ToArray();
 		}
 
@@ -227,7 +227,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			{
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute( "HELPPAGE"),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_OutputSettingsScaledVariable1_HelpArea_2089017534_1947030361_1_MenuItemsList))
 			}.ToArray();
 		}
@@ -237,11 +237,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new System.Collections.Generic.List<DataObjectDecoratorAttributeBase>
 			{
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.SubSubMenu),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.SubSubMenu),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_OutputSettingsScaledVariable1_2089017534_1947030361_1_MenuItemsList)),
 				new ConstantLabelAttribute( "DeviceModelResources", "OutputSettings", "5e61167e-45fd-132c-15fe-e7063dbdd5c7", "Output settings", "no description available"),
-				new UserLevelValidityAttribute(CoDIA.Extension.EDDDataTypes.UIUserLevelDefinitions.SERVICE_LOW, _String_Parameters_LocalUserLevel)
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UIUserLevelDefinitions.SERVICE_LOW, _String_Parameters_LocalUserLevel)
 			}.ToArray();
 		}
 
@@ -250,8 +250,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new System.Collections.Generic.List<DataObjectDecoratorAttributeBase>
 			{
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Table),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Table),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_Record_ScaledVariablePoint_1_XY_797681523_2089017534_1_MenuItemsList)),
 				new DependencyAttribute( typeof(Online_Record_ScaledVariablePoint_1_XY_761286140_1_GlobalDep), new string[]{ "Parameters.PRES_ScaledVariableTrfFunction_1"}),
 				new ConstantLabelAttribute( "DeviceModelResources", "PointX_1", "dbb3c3cb-08c8-d2e0-abd3-9c6e5558516f", "Point @1", "Record")
@@ -263,8 +263,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new System.Collections.Generic.List<DataObjectDecoratorAttributeBase>
 			{
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Table),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Table),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_Record_ScaledVariablePoint_2_XY_569152466_2089017534_1_MenuItemsList)),
 				new DependencyAttribute( typeof(Online_Record_ScaledVariablePoint_2_XY_1744851484_1_GlobalDep), new string[]{ "Parameters.PRES_ScaledVariableTrfFunction_1"}),
 				new ConstantLabelAttribute( "DeviceModelResources", "PointX_2", "dbb3c3cb-08c8-d2e0-abd3-9d6e5658516f", "Point @1", "Record")
@@ -276,12 +276,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new System.Collections.Generic.List<DataObjectDecoratorAttributeBase>
 			{
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Section),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Section),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),
 				new DynamicEDDMenuValueListAttribute(typeof(Online_InfoDisplayBluetooth_2145605010_1006501846_1_MenuItemsList), new bool[]{false}, new bool[]{false}),
 				new DependencyAttribute(typeof(Online_InfoDisplayBluetooth_2145605010_1006501846_1_MenuItemsList_GlobalDep), new string[]{"Parameters.MDI_ModuleAvailable_3"}),
 				new ConstantLabelAttribute( "DeviceModelResources", "InfoDisplayBluetooth", "36ce1e55-4d56-3a5a-4c3d-6599e4ceaf99", "Display/Bluetooth", "no description available"),
-				new UserLevelValidityAttribute(CoDIA.Extension.EDDDataTypes.UIUserLevelDefinitions.TECHNICIAN_LOW, _String_Parameters_LocalUserLevel)
+				new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UIUserLevelDefinitions.TECHNICIAN_LOW, _String_Parameters_LocalUserLevel)
 			}.ToArray();
 		}
 

@@ -1,15 +1,15 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     using System.Runtime.CompilerServices;
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.BasicRules;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RuleFramework;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.BasicRules;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RuleFramework;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 
     public partial class DatasetMasterOfflineMenuContainer : HARTOfflineDeviceModelBase
     {

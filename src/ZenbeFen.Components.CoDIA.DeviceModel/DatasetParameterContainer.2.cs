@@ -1,17 +1,17 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel{
 
-using CoDIA.Extension.Interfaces;
+using global::CoDIA.Extension.Interfaces;
 using System;
-using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.Rules;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.EDDDataTypes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.DataObjects.Rules;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 /// <summary>
 /// Template for an EDD Data Object Container
 /// </summary>

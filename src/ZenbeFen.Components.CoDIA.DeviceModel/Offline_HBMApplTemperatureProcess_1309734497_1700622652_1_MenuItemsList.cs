@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Drawing;
+using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;

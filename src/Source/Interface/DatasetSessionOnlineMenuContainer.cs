@@ -1,14 +1,14 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     using System;
-    using CoDIA.Extension.Frameworks.DataObjects;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.Frameworks.DataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+    using global::CoDIA.Extension.EDDDataTypes;
 
     public partial class DatasetSessionOnlineMenuContainer : HARTOnlineSessionBase
     {

@@ -1,9 +1,9 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.EDDDataTypes.List;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.EDDDataTypes.List;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Infrastructure.Localization;
     
     /// <summary>
     /// Custom map based on 'local_unit_enum_list_for_HISTOROM_ENUM16'

@@ -10,7 +10,7 @@ using CoDIA.Extension.EDDDataTypes.ListItem;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    public class RemedyInformation_ENUM32 : IEDDEnumerationListProvider
+    public partial class RemedyInformation_ENUM32 : IEDDEnumerationListProvider
     {
 
         #region IEDDEnumerationListProvider Members

@@ -1,11 +1,12 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-    using CoDIA.BasicDataTypes;
-    using CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Infrastructure.Localization;
     using System.Drawing;
+    using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
     /// <summary>
     /// Provides the local menu item list for the CoDIA menu Online/DeviceInformationSIL_HelpArea::450091406/DeviceInformationSIL_HelpArea::450091406::1_HMIMenu.

@@ -1,8 +1,8 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.BasicDataTypes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.BasicDataTypes;
 
     /// <summary>
     /// Provides the local menu item list for the CoDIA menu Online/HBMApplFinish_HelpArea::593555101/HBMApplFinish_HelpArea::593555101::1_HMIMenu.

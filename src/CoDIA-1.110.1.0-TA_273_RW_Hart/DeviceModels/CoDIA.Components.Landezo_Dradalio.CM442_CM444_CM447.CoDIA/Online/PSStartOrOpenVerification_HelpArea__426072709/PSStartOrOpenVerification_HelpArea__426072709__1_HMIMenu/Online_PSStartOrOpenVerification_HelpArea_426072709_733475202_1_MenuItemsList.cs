@@ -1,8 +1,8 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.BasicDataTypes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.BasicDataTypes;
 
     /// <summary>
     /// Provides the local menu item list for the CoDIA menu Online/PSStartOrOpenVerification_HelpArea::426072709/PSStartOrOpenVerification_HelpArea::426072709::1_HMIMenu.

@@ -5,19 +5,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
     using System.ComponentModel;
 
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.DataObjects.Rules;
-    using CoDIA.Extension.Frameworks.DataObjects.DataObjects;
-    using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Rules;
+    using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Rules;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Rules;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
 
     #endregion
 

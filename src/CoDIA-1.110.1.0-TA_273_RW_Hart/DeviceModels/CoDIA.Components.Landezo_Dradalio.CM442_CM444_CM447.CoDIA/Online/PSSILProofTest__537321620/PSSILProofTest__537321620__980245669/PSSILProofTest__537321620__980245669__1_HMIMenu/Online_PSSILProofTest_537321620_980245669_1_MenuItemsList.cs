@@ -1,7 +1,7 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
 
     /// <summary>
     /// Provides the local menu item list for the CoDIA menu Online/PSSILProofTest::537321620/PSSILProofTest::537321620::980245669/PSSILProofTest::537321620::980245669::1_HMIMenu.

@@ -1,7 +1,7 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
 
     /// <summary>
     /// Provides the local menu item list for the CoDIA menu Online/WetCalibration20::518966066/WetCalibration20::518966066.962210114/WetCalibration20::518966066.962210114.1/WetCalibration20::518966066.962210114.1::1_HMIMenu.

@@ -158,7 +158,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 ,
                 Width = MenuListItemAttribute.Fill
                 ,
-                Image = new CoDIA.BasicDataTypes.DataObjectReferenceValue ("SPDFinish_1942511789_1777267271_1_Image"),
+                Image = new global::CoDIA.BasicDataTypes.DataObjectReferenceValue ("SPDFinish_1942511789_1777267271_1_Image"),
                 StoreInCache = false
             }
             ,
