@@ -11,7 +11,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 public partial class DatasetMasterOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOnlineDeviceModelBase
 {
 
-    private static readonly string _String_Parameters_LocalUserLevel;
 	private static  global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_SSDDiagnosticBehaviour_759911766_1540753638_1_Attrs()
     {
 		return new  global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]

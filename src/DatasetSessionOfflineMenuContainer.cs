@@ -15,7 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase
     {
-      private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
       private static DataObjectDecoratorAttributeBase[] Offline_HARTInformation20_413641499_1771327154_1_Attrs()
         {
           return new DataObjectDecoratorAttributeBase[]

@@ -33,15 +33,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDI32DataObject LocalUserLevel;
         public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        public EDDStringPasswordDataObject STD_PasswordConfirm_1;
-        public EDDEnumerated16DataObject STD_PasswordFeedback_1;
-        public EDDEnumerated16DataObject STD_PasswordIsDefined_1;
-        public EDDEnumerated16DataObject STD_UserLevel_1;
         public EDDU32DataObject STD_LicenseCode_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         private static DataObjectDecoratorAttributeBase[] STD_ENPVersion_1_Attrs()
         {

@@ -40,7 +40,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase
     {
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         private static DataObjectDecoratorAttributeBase[] Offline_Information20_1085799395_1095208553_1_Attrs()
         {

@@ -367,7 +367,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new NoConstraintsAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Selection),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.View),
-                new ConstantEDDMenuValueListAttribute(typeof(Download_Dataset_Restore_NotSameDevice_MenuItemsList))
             };
         }
     }

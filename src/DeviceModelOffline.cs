@@ -68,7 +68,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOfflineMenuContainer : HARTOfflineDeviceModelBase
     {
 
-        private static readonly string _String_Parameters_LocalUserLevel;
 
 
         private static DataObjectDecoratorAttributeBase[] Offline_HeartbeatSSD_1879242867_876434888_1_Attrs() => new DataObjectDecoratorAttributeBase[] { 

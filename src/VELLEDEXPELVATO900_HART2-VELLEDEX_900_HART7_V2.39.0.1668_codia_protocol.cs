@@ -3,7 +3,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     
     
     public partial class DatasetMasterOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOfflineDeviceModelBase {
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_900_Record_SSD_SSDEventCategory_1_Attrs() {
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] _attributes = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];

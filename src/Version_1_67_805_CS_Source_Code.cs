@@ -9,7 +9,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     
     public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase {
         
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         private static DataObjectDecoratorAttributeBase[] Online_ScaledVariable20_1816990555_962210114_1_Attrs() {
             return new DataObjectDecoratorAttributeBase[] {

@@ -40,23 +40,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		public EDDEnumerated32DataObject HBTR_CurrentSysConditionUnion_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		public EDDStringASCIIDataObject SPV_PreviousTimestamp_1;
 		public EDDStringASCIIDataObject SPV_SPDActualBaselineTimestamp_1;	
 		public EDDEnumerated16DataObject SPV_SPDBaselineStatus_1;
 		public EDDStringASCIIDataObject SPV_SPDPreviousBaselineTimestamp_1;
-		public EDDEnumerated32DataObject SPV_CurrentSysConditionUnion_1;
 		public EDDStringASCIIDataObject SPV_CurrentTimestamp_1;
 		public EDDEnumerated16DataObject SPV_SPDRebuildBaseline_1;
 		public EDDFloatDataObject SPV_SPDActualBaselineResistance_1;
-		public EDDEnumerated8DataObject SPV_CurrentEventCategorySeparated_1;
 		public EDDFloatDataObject SPV_SPDPreviousBaselineResistance_1;
 		public EDDFloatDataObject SPV_SPDActualBaselineSupplyVoltage_1;
 		public EDDEnumerated16DataObject SPV_SPDBaselineIsAvailable_1;
 		public EDDFloatDataObject SPV_SPDPreviousBaselineSupplyVoltage_1;
-		public EDDEnumerated32DataObject SPV_PreviousSysConditionUnion_1;
-		public EDDU8DataObject SU_DecimalPlacesPressureAuto_1;
 		
 		private static DataObjectDecoratorAttributeBase[] SPV_SPDClampingVoltageUpperThreshold_1_Attrs()
 		{

@@ -16,7 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetMasterOfflineMenuContainer: HARTOfflineDeviceModelBase
 	{
-		private static readonly string _String_Parameters_LocalUserLevel;
 		
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062", Justification="Method is automatically generated")]
 		private static DataObjectDecoratorAttributeBase[] Offline_OutputSettingsScaledVariable1_HelpArea_2089017534_1947030361_1_Attrs()
@@ -108,7 +107,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MENU),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ),
-				new ConstantEDDMenuValueListAttribute(typeof(Offline_Additional_Function_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources","Linearization", @"a2a086c6-cf8f-bfa1-8391-69839f76709a", "Linearization", "Compare menu"),
 				new UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel)
 			};

@@ -31,7 +31,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     public partial class DatasetMasterOfflineMenuContainer : PD_ProtocolSpecific_HART.HARTOfflineDeviceModelBase
     {
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         // Static attributes ....................................................
         private static DataObjectDecoratorAttributeBase[] Offline_Record_ENPDeviceOrderCodeAPS_505497294_1378035377_1_Attrs()

@@ -33,7 +33,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDFloatDataObject PRES_PressureAlarmValueMax_1;
         public EDDEnumerated8DataObject SP_Sensor1DeviceType_1;
         public EDDU16DataObject SIL_CRCOperatorCurrent_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDFloatDataObject STDCO_UpperRangeValueOutput_1;
         public EDDFloatDataObject STDCO_LowerRangeValueOutput_1;
         public EDDEnumerated16DataObject SU_DecimalPlacesPressure_1;

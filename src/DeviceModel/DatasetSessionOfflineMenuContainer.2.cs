@@ -12,7 +12,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     public partial class DatasetSessionOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOfflineSessionBase
     {
-        private static readonly string _String_Parameters_LocalUserLevel;
         #region Menu items builders
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_HBMApplScaledVariableProcess_757904208_1700622652_1_Attrs()
         {

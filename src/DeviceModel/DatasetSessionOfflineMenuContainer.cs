@@ -2,7 +2,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetSessionOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOfflineSessionBase
     {
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         #region Dataobject Attribute methods
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] OfflineRootPageWithDeviceImage_Attrs()

@@ -61,7 +61,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ONE_LIST_Menu),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NO_STARTUP_OR_PERPETUAL),
-				new ConstantEDDMenuValueListAttribute(typeof(Online_Additional_Function_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "Linearization", "a2a086c6-cf8f-bfa1-8391-69839f76709a", "Linearization", "Compare menu"),
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 			};

@@ -16,14 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDEnumerated16DataObject HO_PVSelector_1;
-        public EDDEnumerated8DataObject SP_Sensor1DeviceType_1;
         public EDDEnumerated16DataObject SIL_ReadBackPressureTransferFunction_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesPressure_1;
-        public EDDEnumerated16DataObject SU_Pressure_1;
-        public EDDU8DataObject SU_DecimalPlacesPressureAuto_1;
 
         #region ############################################# DataObject Attrs
 

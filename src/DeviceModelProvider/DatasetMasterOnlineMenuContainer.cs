@@ -10,7 +10,6 @@ using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 
     public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
     {
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         private static DataObjectDecoratorAttributeBase[] Online_HeartbeatSPD_1986443254_1120048361_1_Attrs()
         {

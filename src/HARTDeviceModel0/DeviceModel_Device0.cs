@@ -42,9 +42,6 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 {
 public EDDEnumerated16DataObject HBTR_SSDActive_1;
 public EDDEnumerated16DataObject HBTR_SPDActive_1;
-public EDDFloatDataObject SP_Pressure1SensorRangeLimitMax_1;
-public EDDFloatDataObject SP_Pressure1SensorRangeLimitMin_1;
-public EDDEnumerated16DataObject SU_Pressure_1;
 public EDDEnumerated16DataObject SU_Temperature_1;
 private static DataObjectDecoratorAttributeBase[] HBTR_VerificationSPDResult_1_Attrs()
 {

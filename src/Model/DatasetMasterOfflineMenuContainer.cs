@@ -31,6 +31,7 @@ using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Model;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.ModelTypes;
 using System.Windows.Forms;
+using DependencyAttribute = CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
@@ -39,7 +40,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
        
         #region Static fileds
 
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         #endregion Static fileds
         

@@ -75,9 +75,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
 
 
-        public EDDI32DataObject LocalUserLevel;
 
-        public EDDEnumerated16DataObject UpDownloadDatasetParameter;
 
         public EDDChartDataObject SignalMonitoring;
 

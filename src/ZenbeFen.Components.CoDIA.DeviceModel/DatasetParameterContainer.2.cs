@@ -21,7 +21,6 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
         /// <summary>
         /// No description available
         /// </summary>
-        public EDDEnumerated16DataObject HBTR_SSDActive_1;
         /// <summary>
         /// No description available
         /// </summary>
@@ -29,35 +28,27 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
         /// <summary>
         /// No description available
         /// </summary>
-        public EDDEnumerated16DataObject HBTR_SPDActive_1;
         /// <summary>
         /// No description available
         /// </summary>
-        public EDDFloatDataObject SP_Temperature1UpperRangeLimit_1;
         /// <summary>
         /// No description available
         /// </summary>
-        public EDDFloatDataObject SP_Temperature1LowerRangeLimit_1;
         /// <summary>
         /// No description available
         /// </summary>
-        public EDDEnumerated8DataObject SP_Sensor1Type_1;
         /// <summary>
         /// No description available
         /// </summary>
-        public EDDFloatDataObject SP_Pressure1SensorRangeLimitMax_1;
         /// <summary>
         /// No description available
         /// </summary>
-        public EDDFloatDataObject SP_Pressure1SensorRangeLimitMin_1;
         /// <summary>
         /// No description available
         /// </summary>
-        public EDDEnumerated16DataObject SU_Pressure_1;
         /// <summary>
         /// No description available
         /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         private static DataObjectDecoratorAttributeBase[] HBTR_VerificationSensMembrIntegResult_1_Attrs()
 {

@@ -7,7 +7,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     /// </summary>
     public partial class DatasetMasterOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOnlineDeviceModelBase {
         
-        private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
         
         #region Children menu item list of dataset "Online_MeasuringUnits_237808864_491677671_1"
         

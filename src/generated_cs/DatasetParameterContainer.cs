@@ -29,7 +29,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         public EDDEnumerated16DataObject Local_SSDFunctionEnableDisable_1;
         public EDDFloatDataObject SP_Pressure1SensorRangeLimitMax_1;
         public EDDFloatDataObject SP_Pressure1SensorRangeLimitMin_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDFloatDataObject SSD_BaselineSignalLcl_1;
         public EDDFloatDataObject SSD_BaselineSignalNoiseUcl_1;
         public EDDFloatDataObject SSD_BaselineSignalUcl_1;
@@ -42,9 +41,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         public EDDEnumerated32DataObject SPV_CurrentSysConditionUnion_1;
         public EDDEnumerated8DataObject SPV_CurrentEventCategorySeparated_1;
         public EDDEnumerated32DataObject SPV_PreviousSysConditionUnion_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesPressure_1;
-        public EDDEnumerated16DataObject SU_Pressure_1;
-        public EDDU8DataObject SU_DecimalPlacesPressureAuto_1;
 
         private static DataObjectDecoratorAttributeBase[] SSD_BaselineSignalNoiseThresholdMin_1_Attrs()
         {

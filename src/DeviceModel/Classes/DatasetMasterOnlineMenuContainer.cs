@@ -12,7 +12,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
 	{
-        private static readonly String _String_Parameters_LocalUserLevel;
 
 		private static DataObjectDecoratorAttributeBase[] Online_Compare_MENU_Attrs()
 		{
@@ -32,7 +31,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Inputs),
-				new ConstantEDDMenuValueListAttribute(typeof(Online_Additional_Function_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "Linearization", "a2a086c6-cf8f-bfa1-8391-69839f76709a", "Linearization", "Compare menu"),
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 			};

@@ -11,6 +11,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
 using CoDIA.BasicDataTypes;
+using DependencyAttribute = CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
@@ -19,7 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// Description: LocalUserLevel
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         /// <summary>
         /// Description: HO_PVassign_1
         /// </summary>
@@ -27,11 +27,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// Description: HO_PVSelector_1
         /// </summary>
-        public EDDEnumerated16DataObject HO_PVSelector_1;
         /// <summary>
         /// Description: SIL_CRCOperatorCurrent_1
         /// </summary>
-        public EDDU16DataObject SIL_CRCOperatorCurrent_1;
         /// <summary>
         /// Description: SILProof_LocalFailureCurrent_1
         /// </summary>
@@ -39,7 +37,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// Description: STD_LockingState_1
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// Description: STDCO_LowerSaturationValue_1
         /// </summary>

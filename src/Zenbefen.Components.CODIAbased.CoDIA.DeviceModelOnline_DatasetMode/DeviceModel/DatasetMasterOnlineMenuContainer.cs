@@ -55,7 +55,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
     {
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         private static DataObjectDecoratorAttributeBase[] ModuleInfo_Menu_Instance_2_Attrs()
         {

@@ -13,7 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
 	{
-		private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
 		// Attribute collection method for 'Online_HARTOutput20'
 		private static DataObjectDecoratorAttributeBase[] Online_HARTOutput20_415768718_1771327154_1_Attrs()
 		{

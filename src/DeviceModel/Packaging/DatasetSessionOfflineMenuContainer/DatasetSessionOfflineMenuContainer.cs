@@ -28,7 +28,6 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Application.Device.M
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
     public partial class DatasetSessionOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOfflineSessionBase {
-        private static readonly string _String_Parameters_LocalUserLevel;
         private static DataObjectDecoratorAttributeBase[] Offline_OutputSettingsScaledVariable1_HelpArea_2089017534_1947030361_1_Attrs() {
             return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute("HELPPAGE"), new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)1), new ConstantEDDMenuValueListAttribute(typeof(Offline_OutputSettingsScaledVariable1_HelpArea_2089017534_1947030361_1_MenuItemsList))};
         }
@@ -48,7 +47,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute((EnumMenuStyle)5), new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)1), new ConstantEDDMenuValueListAttribute(typeof(Offline_Compare_MENU_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "AdditionalFunctions", "7652667b-9878-914f-6965-3c619b968626", "Additional functions", "Additional functions for Compare"), new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};
         }
         private static DataObjectDecoratorAttributeBase[] Offline_Additional_Function_Attrs() {
-            return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute((EnumMenuStyle)2), new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)1), new ConstantEDDMenuValueListAttribute(typeof(Offline_Additional_Function_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "Linearization", "a2a086c6-cf8f-bfa1-8391-69839f76709a", "Linearization", "Compare menu"), new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};
+            return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute((EnumMenuStyle)2), new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)1), new ConstantLabelAttribute("DeviceModelResources", "Linearization", "a2a086c6-cf8f-bfa1-8391-69839f76709a", "Linearization", "Compare menu"), new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};
         }
         private static DataObjectDecoratorAttributeBase[] Root_Image_Attrs() {
             return new DataObjectDecoratorAttributeBase[]{new NoConstraintsAttribute(), new ConstantEDDImagePathAttribute("ImageResources", "Devices_PMD55B_PMD75B.svg")};

@@ -13,7 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 	public partial class DatasetMasterOfflineMenuContainer : HARTOfflineDeviceModelBase
 	{
-		private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
 
 		//-- Menus --
 

@@ -44,7 +44,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
         
-        public EDDI32DataObject LocalUserLevel;
         
         public EDDEnumerated16DataObject SILProof_CurrentDeviation1_1;
         
@@ -52,13 +51,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         
         public EDDEnumerated16DataObject SILProof_ConfirmLocalFailureCurrent_1;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        public EDDEnumerated16DataObject SU_DecimalPlacesPressure_1;
         
-        public EDDEnumerated16DataObject SU_Pressure_1;
         
-        public EDDU8DataObject SU_DecimalPlacesPressureAuto_1;
         
         private static DataObjectDecoratorAttributeBase[] SIL_ConfirmCharacterTest_1_Attrs() {
             return new DataObjectDecoratorAttributeBase[] {

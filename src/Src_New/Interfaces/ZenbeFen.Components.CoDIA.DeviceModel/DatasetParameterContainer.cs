@@ -15,17 +15,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDStringASCIIDataObject Tag;
 
-        public EDDI32DataObject LocalUserLevel;
         public EDDEnumerated8DataObject HBM_BurstTriggerMode_3;
         public EDDEnumerated8DataObject HBM_BurstCommand_3;
-        public EDDU8DataObject HO_PVassign_1;
-        public EDDEnumerated16DataObject HO_PVSelector_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDStringASCIIDataObject STD_ENPDeviceTag_1;
-        public EDDEnumerated16DataObject STDCO_ProcessVariableOutputCurrent_1;
 
         private static DataObjectDecoratorAttributeBase[] HBM_BurstDeviceVariableCode6_3_Attrs(){
             return new DataObjectDecoratorAttributeBase[]{new CommunicationConfigHARTAttribute(562, 2), new NotVisibleAttribute(), new ConstantHelpLinkAttribute("HBM_BurstDeviceVariableCode6_3_1.html"), new ConstantU8DefaultAttribute(245), new DynamicEDDEnumeratedListAttribute(typeof(DeviceVariables_ENUM8)), new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)), new DependencyAttribute(typeof(HBM_BurstDeviceVariableCode6_3_GlobalDep), new String[]{"HBM_BurstCommand_3", "LocalUserLevel", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"}), new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter), new ConstantLabelAttribute("DeviceModelResources", "BurstVariable_5", "d5dd9be7-01de-f598-d9ec-b5e7c9cbb4dc", "Burst variable 5", "Defines the DV Codes for the Burst Message, if the Cmd include DV"), new ConstantHelpAttribute("DeviceModelResources", "BurstVariable47_TT", "39f817ef-04e9-bbe0-e0c2-daadf5a2a38c", "For HART command 33, assign a HART device variable or process variable to burst variable", "Defines the DV Codes for the Burst Message, if the Cmd include DV"), new UserLevelAttribute(1, 2)}; 

@@ -15,6 +15,7 @@ using CoDIA.Services;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.EDD.Interfaces;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+using DependencyAttribute = CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -21,7 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         #region Root1:		Object 500<2>[1]
  
-        private static readonly String _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
         #endregion
  
         #region Item dictionary initializer methods for: Root1

@@ -18,7 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase
 	{   
-		static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
 		private static DataObjectDecoratorAttributeBase[] Offline_900_Record_SSD_SSDEventCategory_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.HART_7_MENU), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ_WRITE), new ConstantEDDMenuValueListAttribute(typeof(Offline_900_Record_SSD_SSDEventCategory_1_MenuItemsList)), new ConstantLabelAttribute(@"DeviceModelResources", @"900XHighSignalNoiseDetected", @"f21ce61c-0ede-0d0e-fdf9-f7fe2bb6a2be", @"900@1 High signal noise detected", @"Event"), new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel) };

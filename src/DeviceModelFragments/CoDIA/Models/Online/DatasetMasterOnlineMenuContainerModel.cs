@@ -9,7 +9,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     
     public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase {
         
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         /// <summary>
         /// The attributes assigned to the menu item "User management" / "Menu" 

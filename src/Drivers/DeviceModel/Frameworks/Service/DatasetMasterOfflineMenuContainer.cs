@@ -21,7 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         #region Managed Objects
         #region Static fields
 
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         #endregion
         #endregion

@@ -12,7 +12,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
 	{
-		static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
 		#region sequence members declaration
 
 		static DataObjectDecoratorAttributeBase[] Online_PSSILProofSimulateFailureCurrent_HelpArea_1414204363_537321620_1_Attrs()

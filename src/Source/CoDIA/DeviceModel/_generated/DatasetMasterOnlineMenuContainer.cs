@@ -16,7 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
     {
         
-        static private readonly string _String_Parameters_LocalUserLevel;
 
         
         private static DataObjectDecoratorAttributeBase[] OnlineRootPageWithDeviceImage_Attrs()

@@ -17,12 +17,7 @@
     
       public partial class DatasetParameterContainer : DataObjectContainerBase
       {
-        public EDDI32DataObject LocalUserLevel;
         public EDDEnumerated8DataObject HBM_BurstCommand_2;
-        public EDDEnumerated8DataObject HBM_BurstTriggerMode_3;
-        public EDDEnumerated8DataObject HBM_BurstCommand_3;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         private static DataObjectDecoratorAttributeBase[] HBM_BurstDeviceVariableCode2_2_Attrs()
         {

@@ -37,16 +37,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		// $Parameter: MDI_ModuleAvailable_3
 		// DocStrings: This parameter MUST have a default access with read-write access levels. It indicates whether the module exists or not. In the later case no polling is started for this module.
 		//---------------------------------------------------------
-		public EDDU8DataObject MDI_ModuleAvailable_3;
 		//---------------------------------------------------------
 		// $Parameter: MDI_ModuleAvailable_4
 		// DocStrings: This parameter MUST have a default access with read-write access levels. It indicates whether the module exists or not. In the later case no polling is started for this module.
 		//---------------------------------------------------------
-		public EDDU8DataObject MDI_ModuleAvailable_4;
 		//---------------------------------------------------------
 		// $Parameter: STD_LockingState_1
 		//---------------------------------------------------------
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		//=================================================================
 		//section: Parameter related Methods
 		//=================================================================

@@ -16,11 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 
 		// fields
 		public EDDEnumerated16DataObject DISP_MainMeasDesignation_1;
-		public EDDEnumerated8DataObject DISP_DotMatrixDisplayAvailable_1;
-		public EDDEnumerated8DataObject HBM_BurstCommand_1;
-		public EDDU8DataObject MDI_ModuleAvailable_3;
 		public EDDBitEnumerated32DataObject STD_LanguagesSupported_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		// attributes storage
 		private static DataObjectDecoratorAttributeBase[] DISP_InputSelector01_1_Attrs() { return new DataObjectDecoratorAttributeBase[] {

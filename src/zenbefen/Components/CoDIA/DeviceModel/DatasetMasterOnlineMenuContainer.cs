@@ -9,7 +9,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
      using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 
      public partial class DatasetMasterOnlineMenuContainer: HARTOnlineDeviceModelBase {
-          private static readonly string _String_Parameters_LocalUserLevel;
 
           private static DataObjectDecoratorAttributeBase[] Online_PSSILProofSelectProcedure_631440216_537321620_1_Attrs() {
                return new DataObjectDecoratorAttributeBase[]{

@@ -56,7 +56,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// <summary>
 		///  Whether a userconfigurable lock is activated
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 	
 		public EDDEnumerated16DataObject STD_PasswordIsDefined_1;
 	

@@ -14,41 +14,34 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// </summary>
 	public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 	{		
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HBTR_SSDActive_1;
 		
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HBTR_VerificationSystemCondResult_1;
 		
 		/// <summary>
 		/// Name: SP_Temperature1UpperRangeLimit_1 - InternalName: SP_Temperature1UpperRangeLimit_1;
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SP_Temperature1UpperRangeLimit_1;
 		
 		/// <summary>
 		/// Name: SP_Temperature1LowerRangeLimit_1 - InternalName: SP_Temperature1LowerRangeLimit_1;
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SP_Temperature1LowerRangeLimit_1;
 
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SP_Sensor1Type_1;
 
 		/// <summary>
 		/// Name: SP_Pressure1SensorRangeLimitMax_1 - InternalName: SP_Pressure1SensorRangeLimitMax_1;
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SP_Pressure1SensorRangeLimitMax_1;
 		
 		/// <summary>
 		/// Name: SP_Pressure1SensorRangeLimitMin_1 - InternalName: SP_Pressure1SensorRangeLimitMin_1;
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SP_Pressure1SensorRangeLimitMin_1;
 		
 		/// <summary>
 		/// Name: SU_Pressure_1 - InternalName: SU_Pressure_1;
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Pressure_1;
 		
 		/// <summary>
 		/// Name: SU_Temperature_1 - InternalName: SU_Temperature_1;
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
 
 		private static DataObjectDecoratorAttributeBase[] HBTR_VerificationMembraneIntegResult_1_Attrs()
 		{

@@ -11,7 +11,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     
     public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
     {
-        private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
         
         private static DataObjectDecoratorAttributeBase[] Online_SSDFinish_1054782122_1540753638_1_Attrs()
         {

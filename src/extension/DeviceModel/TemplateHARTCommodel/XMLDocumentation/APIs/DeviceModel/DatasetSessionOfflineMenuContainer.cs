@@ -16,7 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		
 		#region Attribute Definitions
 		
-        private static readonly string _String_Parameters_LocalUserLevel;
 		
 		#endregion
 		

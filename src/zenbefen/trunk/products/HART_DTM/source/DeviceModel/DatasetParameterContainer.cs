@@ -34,12 +34,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		#region Adding Parameters
 		// ########################################################
 
-		public EDDI32DataObject LocalUserLevel;
-		public EDDEnumerated8DataObject HBM_BurstCommand_1;
 		public EDDEnumerated8DataObject HBM_BurstTriggerMode_2;
-		public EDDEnumerated8DataObject HBM_BurstCommand_2;
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		#endregion
 
