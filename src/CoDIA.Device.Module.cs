@@ -130,6 +130,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             return new DataObjectDecoratorAttributeBase[]
             {
+                new DependencyAttribute(typeof(Offline_DeviceInformationPS1_HelpArea_1684847964_1947030361_1_MenuItemsList_GlobalDep), new string[] {}),
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute("HELPPAGE"),
                 new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Inherited),
@@ -163,6 +164,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             return new DataObjectDecoratorAttributeBase[]
             {
+                new DependencyAttribute(typeof(Offline_HeartbeatMonitoringApplication_1700622652_1923816167_1_MenuItemsList_GlobalDep), new string[] { "Parameters.HO_PVSelector_1" }),
                 new EDDMenuConstraintAttribute(),
                 new NotPrintableAttribute(),
                 new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Method),
@@ -228,6 +230,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             return new DataObjectDecoratorAttributeBase[]
             {
+                new DependencyAttribute(typeof(Offline_HeartbeatMonitoringSPD_1777267271_1923816167_1_MenuItemsList_GlobalDep), new string[] {}),
                 new EDDMenuConstraintAttribute(),
                 new NotPrintableAttribute(),
                 new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Method),

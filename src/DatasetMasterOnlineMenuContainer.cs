@@ -272,6 +272,7 @@ public partial class DatasetMasterOnlineMenuContainer : global::CoDIA.Extension.
     {
 		return new  global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			{
+				new DependencyAttribute(typeof(Online_HARTInformationLP_HelpArea_898296717_1947030361_1_MenuItemsList_GlobalDep), new string[] {}),
 				new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
 				new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.none),
@@ -358,6 +359,7 @@ public partial class DatasetMasterOnlineMenuContainer : global::CoDIA.Extension.
     {
 		return new  global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			{
+				new DependencyAttribute(typeof(Online_SILLockPressure_HelpArea_912908345_905311333_1_MenuItemsList_GlobalDep), new string[] {}),
 				new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
 				new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.none),

@@ -143,6 +143,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             return new DataObjectDecoratorAttributeBase[]
             {
+                new DependencyAttribute(typeof(Offline_SPDConfiguration_HelpArea_1232158806_1777267271_1_MenuItemsList_GlobalDep), new string[] {}),
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute("HELPPAGE"),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ_ONLY),
@@ -204,6 +205,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             return new DataObjectDecoratorAttributeBase[]
             {
+                new DependencyAttribute(typeof(Offline_SPDBaseline_HelpArea_1301381030_1777267271_1_MenuItemsList_GlobalDep), new string[] {}),
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute("HELPPAGE"),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ_ONLY),

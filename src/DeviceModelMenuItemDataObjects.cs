@@ -159,6 +159,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         }
         private static DataObjectDecoratorAttributeBase[] Offline_HARTInformationLP_HelpArea_898296717_1947030361_1_Attrs() {
             DataObjectDecoratorAttributeBase[] _Result = new DataObjectDecoratorAttributeBase[] {
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_HARTInformationLP_HelpArea_898296717_1947030361_1_MenuItemsList_GlobalDep), new string[] {}),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(@"HELPPAGE"),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READONLY),
@@ -222,6 +223,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         }
         private static DataObjectDecoratorAttributeBase[] Offline_Guidance20_980245669_0_1_Attrs() {
             DataObjectDecoratorAttributeBase[] _Result = new DataObjectDecoratorAttributeBase[] {
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_Guidance20_980245669_0_1_MenuItemsList_GlobalDep), new string[] { "Parameters.STD_SWOptionActiveOverview_1", "Parameters.STD_SWOptionEnabledOverview_1" }),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.STRUCTUREDMENU),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READONLY),

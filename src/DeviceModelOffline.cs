@@ -123,6 +123,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
 
         private static DataObjectDecoratorAttributeBase[] Offline_Commissioning20_1947030361_980245669_1_Attrs() => new DataObjectDecoratorAttributeBase[] { 
+                new DependencyAttribute(typeof(Offline_Commissioning20_1947030361_980245669_1_MenuItemsList_GlobalDep), new string[] { "Parameters.STD_LockingState_1", "Parameters.HO_PVSelector_1", "Parameters.SP_Sensor1MeasurementType_1", "Parameters.SP_Sensor1DeviceType_1", "Parameters.PRES_ScaledVariableTrfFunction_1", "Parameters.STDCO_LoopCurrentMode_1" }),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.SimpleWizard),
@@ -247,6 +248,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
 
         private static DataObjectDecoratorAttributeBase[] Offline_OfflinePreselection_2055913480_0_1_Attrs() => new DataObjectDecoratorAttributeBase[] { 
+                new DependencyAttribute(typeof(Offline_OfflinePreselection_2055913480_0_1_MenuItemsList_GlobalDep), new string[] { "Parameters.Local_OfflinePreselectionMode_1" }),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.SimpleWizard),

@@ -101,6 +101,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         
         private static DataObjectDecoratorAttributeBase[] Online_SILLockEnd_HelpArea_1908012561_905311333_1_Attrs() {
             return new DataObjectDecoratorAttributeBase[] {
+                    new DependencyAttribute(typeof(Online_SILLockEnd_HelpArea_1908012561_905311333_1_MenuItemsList_GlobalDep), new string[] {}),
                     new EDDMenuConstraintAttribute(),
                     new ConstantEDDMenuStyleAttribute("HELPPAGE"),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ_ONLY),
@@ -183,6 +184,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         
         private static DataObjectDecoratorAttributeBase[] Online_Commissioning20_1947030361_980245669_1_Attrs() {
             return new DataObjectDecoratorAttributeBase[] {
+                    new DependencyAttribute(typeof(Online_Commissioning20_1947030361_980245669_1_MenuItemsList_GlobalDep), new string[] { "Parameters.STD_LockingState_1", "Parameters.HO_PVSelector_1", "Parameters.SP_Sensor1MeasurementType_1", "Parameters.SP_Sensor1DeviceType_1", "Parameters.PRES_ScaledVariableTrfFunction_1", "Parameters.STDCO_LoopCurrentMode_1" }),
                     new EDDMenuConstraintAttribute(),
                     new NotPrintableAttribute(),
                     new ConstantEDDMenuStyleAttribute(EnumMenuStyle.CHART_PLOTTING_MENU),

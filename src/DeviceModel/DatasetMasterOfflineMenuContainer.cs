@@ -137,6 +137,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             return new DataObjectDecoratorAttributeBase[]
             {
+                new Rules.DependencyAttribute(typeof(Offline_DeviceInformationPS1_HelpArea_1684847964_1947030361_1_MenuItemsList_GlobalDep), new string[] {}),
                 new Constraints.EDDMenuConstraintAttribute(), 
                 new Attributes_EDDDataObjects.ConstantEDDMenuStyleAttribute("HELPPAGE"), 
                 new Attributes_EDDDataObjects.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Preset), 
@@ -170,6 +171,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             return new DataObjectDecoratorAttributeBase[]
             {
+                new Rules.DependencyAttribute(typeof(Offline_HeartbeatMonitoringApplication_1700622652_1923816167_1_MenuItemsList_GlobalDep), new string[] { "Parameters.HO_PVSelector_1" }),
                 new Constraints.EDDMenuConstraintAttribute(), 
                 new Attributes_DataObjects.NotPrintableAttribute(), 
                 new Attributes_EDDDataObjects.ConstantEDDMenuStyleAttribute(EnumMenuStyle.Sequence), 
@@ -232,6 +234,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             return new DataObjectDecoratorAttributeBase[]
             {
+                new Rules.DependencyAttribute(typeof(Offline_HeartbeatMonitoringSPD_1777267271_1923816167_1_MenuItemsList_GlobalDep), new string[] {}),
                 new Constraints.EDDMenuConstraintAttribute(), 
                 new Attributes_DataObjects.NotPrintableAttribute(), 
                 new Attributes_EDDDataObjects.ConstantEDDMenuStyleAttribute(EnumMenuStyle.Sequence), 

@@ -134,6 +134,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_HARTInformationLP_HelpArea_898296717_1947030361_1_Attrs()
         {
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+                new DependencyAttribute(typeof(Offline_HARTInformationLP_HelpArea_898296717_1947030361_1_MenuItemsList_GlobalDep), new string[] {}),
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute("HELPPAGE"),
                 new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
@@ -187,6 +188,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_Guidance20_980245669_0_1_Attrs()
         {
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+                new DependencyAttribute(typeof(Offline_Guidance20_980245669_0_1_MenuItemsList_GlobalDep), new string[] { "Parameters.STD_SWOptionActiveOverview_1", "Parameters.STD_SWOptionEnabledOverview_1" }),
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu),
                 new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),

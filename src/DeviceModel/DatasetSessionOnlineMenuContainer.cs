@@ -189,6 +189,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			return new DataObjectDecoratorAttributeBase[]
 				{
+				new DependencyAttribute(typeof(Online_HARTInformationLP_HelpArea_898296717_1947030361_1_MenuItemsList_GlobalDep), new string[] {}),
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute("HELPPAGE"),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.METHOD_READWRITE),
@@ -228,6 +229,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			return new DataObjectDecoratorAttributeBase[]
 				{
+				new DependencyAttribute(typeof(Online_SILLockPressure_HelpArea_912908345_905311333_1_MenuItemsList_GlobalDep), new string[] {}),
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute("HELPPAGE"),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.METHOD_READWRITE),

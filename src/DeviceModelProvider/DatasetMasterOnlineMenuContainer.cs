@@ -68,6 +68,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
         {
             return new DataObjectDecoratorAttributeBase[]
             {
+                new DependencyAttribute(typeof(Online_SSDStatus_HelpArea_2012583482_1540753638_1_MenuItemsList_GlobalDep), new string[] {}),
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute("HELPPAGE"),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Online),

@@ -73,6 +73,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			return new System.Collections.Generic.List<DataObjectDecoratorAttributeBase>
 			{
+				new DependencyAttribute(typeof(Online_SSDStatus_HelpArea_2012583482_1540753638_1_MenuItemsList_GlobalDep), new string[] {}),
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute( "HELPPAGE"),
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readable),

@@ -60,7 +60,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         [DataObjectDecoratorAttributeFactory]
         private static DataObjectDecoratorAttributeBase[] Offline_SPDConfiguration_HelpArea_1232158806_1777267271_1_Attrs()
         {
-            return new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute("HELPPAGE"), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.None), new ConstantEDDMenuValueListAttribute(typeof(Offline_SPDConfiguration_HelpArea_1232158806_1777267271_1_MenuItemsList)) };
+            return new DataObjectDecoratorAttributeBase[] { new DependencyAttribute(typeof(Offline_SPDConfiguration_HelpArea_1232158806_1777267271_1_MenuItemsList_GlobalDep), new string[] {}), new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute("HELPPAGE"), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.None), new ConstantEDDMenuValueListAttribute(typeof(Offline_SPDConfiguration_HelpArea_1232158806_1777267271_1_MenuItemsList)) };
         }
 
         [DataObjectDecoratorAttributeFactory]
@@ -90,7 +90,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         [DataObjectDecoratorAttributeFactory]
         private static DataObjectDecoratorAttributeBase[] Offline_SPDBaseline_HelpArea_1301381030_1777267271_1_Attrs()
         {
-            return new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute("HELPPAGE"), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.None), new ConstantEDDMenuValueListAttribute(typeof(Offline_SPDBaseline_HelpArea_1301381030_1777267271_1_MenuItemsList)) };
+            return new DataObjectDecoratorAttributeBase[] { new DependencyAttribute(typeof(Offline_SPDBaseline_HelpArea_1301381030_1777267271_1_MenuItemsList_GlobalDep), new string[] {}), new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute("HELPPAGE"), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.None), new ConstantEDDMenuValueListAttribute(typeof(Offline_SPDBaseline_HelpArea_1301381030_1777267271_1_MenuItemsList)) };
         }
 
         [DataObjectDecoratorAttributeFactory]

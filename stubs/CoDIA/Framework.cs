@@ -612,11 +612,3 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataObjec
     {
     }
 }
-
-namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjects
-{
-    /// <summary>The framework's generic configuration data object; the device model only names it in an alias.</summary>
-    public class DataObject
-    {
-    }
-}

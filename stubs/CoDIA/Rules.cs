@@ -200,7 +200,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         Abort = 3,
         AbortButtonType = 3,
         Cancel = 3,
-        Apply = 4,
+        Apply = 1,
         SELECT = 5,
         Close_Button = 6
     }
@@ -302,11 +302,13 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         public void Press(EButtonType type)
         {
             ButtonControl button = new ButtonControl(type);
+            _writeFailed = false;
             Calculate("button", button);
             button.Start = false;
             button.Success = !_writeFailed;
             button.Error = _writeFailed;
             Calculate("button", button);
+            Calculate("page", null);
         }
 
         private bool _writeFailed;

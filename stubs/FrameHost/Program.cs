@@ -28,9 +28,17 @@ namespace FrameHost
                 session.Start();
                 frame = new Frame(session, dataset.Master);
             }
+            else if (mode == "online")
+            {
+                OnlineDeviceModelDataset dataset = new OnlineDeviceModelDataset();
+                OnlineDeviceModelDatasetSession session = new OnlineDeviceModelDatasetSession();
+                dataset.Start();
+                session.Start();
+                frame = new Frame(session, dataset);
+            }
             else
             {
-                Console.Error.WriteLine("usage: FrameHost offline");
+                Console.Error.WriteLine("usage: FrameHost offline|online");
                 return 2;
             }
             Console.WriteLine("FrameHost " + mode + ": " + new ScanningInfo());

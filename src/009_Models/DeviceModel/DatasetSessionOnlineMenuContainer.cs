@@ -50,6 +50,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 
         static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_SILLockOutputSettings_HelpArea_645571562_905311333_1_Attrs() {
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+                    new DependencyAttribute(typeof(Online_SILLockOutputSettings_HelpArea_645571562_905311333_1_MenuItemsList_GlobalDep), new string[] {}),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ACCESSSERVICES_MENUACCESS_READWRITE),
@@ -78,6 +79,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 
         static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_HBVerificationPressureSensor_HelpArea_682926801_733475202_1_Attrs() {
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+                    new DependencyAttribute(typeof(Online_HBVerificationPressureSensor_HelpArea_682926801_733475202_1_MenuItemsList_GlobalDep), new string[] {}),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ACCESSSERVICES_MENUACCESS_READWRITE),
@@ -183,6 +185,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 
         static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_PSHeartbeatVerification_733475202_1923816167_1_Attrs() {
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+                    new DependencyAttribute(typeof(Online_PSHeartbeatVerification_733475202_1923816167_1_MenuItemsList_GlobalDep), new string[] { "Parameters.Local_PrintProtocol_1" }),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.CODIA_MENU_SEQUENCE),

@@ -15,6 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static DataObjectDecoratorAttributeBase[] Online_SILPrecondition_HelpArea_1620063189_905311333_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] { 
+      new DependencyAttribute(typeof(Online_SILPrecondition_HelpArea_1620063189_905311333_1_MenuItemsList_GlobalDep), new string[] {}),
       new EDDMenuConstraintAttribute(),
       new ConstantEDDMenuStyleAttribute("HELPPAGE"),
       new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NormalModeAccess),
@@ -71,6 +72,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static DataObjectDecoratorAttributeBase[] Online_SILLockCommon_HelpArea_1663729558_905311333_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] { 
+      new DependencyAttribute(typeof(Online_SILLockCommon_HelpArea_1663729558_905311333_1_MenuItemsList_GlobalDep), new string[] {}),
       new EDDMenuConstraintAttribute(),
       new ConstantEDDMenuStyleAttribute("HELPPAGE"),
       new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NormalModeAccess),
@@ -115,6 +117,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static DataObjectDecoratorAttributeBase[] Online_DeviceInformationPS1_HelpArea_1684847964_1947030361_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] { 
+      new DependencyAttribute(typeof(Online_DeviceInformationPS1_HelpArea_1684847964_1947030361_1_MenuItemsList_GlobalDep), new string[] {}),
       new EDDMenuConstraintAttribute(),
       new ConstantEDDMenuStyleAttribute("HELPPAGE"),
       new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NormalModeAccess),
@@ -170,6 +173,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static DataObjectDecoratorAttributeBase[] Online_HeartbeatMonitoringApplication_1700622652_1923816167_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] { 
+      new DependencyAttribute(typeof(Online_HeartbeatMonitoringApplication_1700622652_1923816167_1_MenuItemsList_GlobalDep), new string[] { "Parameters.HO_PVSelector_1" }),
       new EDDMenuConstraintAttribute(),
       new NotPrintableAttribute(),
       new ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedParameterWindow),
@@ -232,6 +236,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static DataObjectDecoratorAttributeBase[] Online_HeartbeatMonitoringSPD_1777267271_1923816167_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] { 
+      new DependencyAttribute(typeof(Online_HeartbeatMonitoringSPD_1777267271_1923816167_1_MenuItemsList_GlobalDep), new string[] {}),
       new EDDMenuConstraintAttribute(),
       new NotPrintableAttribute(),
       new ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedParameterWindow),
@@ -246,6 +251,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static DataObjectDecoratorAttributeBase[] Online_SILChecksumComparison_HelpArea_1808915371_905311333_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] { 
+      new DependencyAttribute(typeof(Online_SILChecksumComparison_HelpArea_1808915371_905311333_1_MenuItemsList_GlobalDep), new string[] {}),
       new EDDMenuConstraintAttribute(),
       new ConstantEDDMenuStyleAttribute("HELPPAGE"),
       new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NormalModeAccess),

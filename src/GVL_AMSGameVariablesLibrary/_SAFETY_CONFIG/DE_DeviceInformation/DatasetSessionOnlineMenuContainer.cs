@@ -133,6 +133,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
+				new DependencyAttribute(typeof(Online_SILLockEnd_HelpArea_1908012561_905311333_1_MenuItemsList_GlobalDep), new string[] {}),
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute("HELPPAGE"),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
@@ -236,6 +237,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
+				new DependencyAttribute(typeof(Online_Commissioning20_1947030361_980245669_1_MenuItemsList_GlobalDep), new string[] { "Parameters.STD_LockingState_1", "Parameters.HO_PVSelector_1", "Parameters.SP_Sensor1MeasurementType_1", "Parameters.SP_Sensor1DeviceType_1", "Parameters.PRES_ScaledVariableTrfFunction_1", "Parameters.STDCO_LoopCurrentMode_1" }),
 				new EDDMenuConstraintAttribute(),
 				new NotPrintableAttribute(),
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SequencePage),

@@ -441,7 +441,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                     if (!this._preventRecursion)
                                     {
                                         this._preventRecursion = true;
-                                        PrescriptionExecutionDateTime.Value = DateTime.Now.ToString(System.Globalization.CultureInfo.CurrentCulture);
+                                        PrescriptionExecutionDateTime.Value = System.DateTime.Now.ToString(System.Globalization.CultureInfo.CurrentCulture);
                                         this._preventRecursion = false;
                                     }
 

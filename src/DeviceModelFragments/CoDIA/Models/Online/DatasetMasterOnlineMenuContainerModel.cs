@@ -60,6 +60,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1811:AvoidUncalledPrivateCode")]
         private static DataObjectDecoratorAttributeBase[] Online_SSDBaselineSignalNoise_HelpArea_1286989985_1540753638_1_Attrs() {
             return new DataObjectDecoratorAttributeBase[] {
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Online_SSDBaselineSignalNoise_HelpArea_1286989985_1540753638_1_MenuItemsList_GlobalDep), new string[] {}),
                     new EDDMenuConstraintAttribute(),
                     new ConstantEDDMenuStyleAttribute("HELPPAGE"),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.WriteRead),
@@ -102,6 +103,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1811:AvoidUncalledPrivateCode")]
         private static DataObjectDecoratorAttributeBase[] Online_SPDBaseline_HelpArea_1301381030_1777267271_1_Attrs() {
             return new DataObjectDecoratorAttributeBase[] {
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Online_SPDBaseline_HelpArea_1301381030_1777267271_1_MenuItemsList_GlobalDep), new string[] {}),
                     new EDDMenuConstraintAttribute(),
                     new ConstantEDDMenuStyleAttribute("HELPPAGE"),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.WriteRead),

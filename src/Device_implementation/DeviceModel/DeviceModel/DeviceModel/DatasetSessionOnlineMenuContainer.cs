@@ -73,6 +73,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         { 
             return new DataObjectDecoratorAttributeBase[]
             { 
+                new DependencyAttribute(typeof(Online_SSDBaselineSignalNoise_HelpArea_1286989985_1540753638_1_MenuItemsList_GlobalDep), new string[] {}),
                 new EDDMenuConstraintAttribute(), 
                 new ConstantEDDMenuStyleAttribute("HELPPAGE"),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
@@ -109,6 +110,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         { 
             return new DataObjectDecoratorAttributeBase[]
             { 
+                new DependencyAttribute(typeof(Online_SPDBaseline_HelpArea_1301381030_1777267271_1_MenuItemsList_GlobalDep), new string[] {}),
                 new EDDMenuConstraintAttribute(), 
                 new ConstantEDDMenuStyleAttribute("HELPPAGE"),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),

@@ -18,6 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 		  return new DataObjectDecoratorAttributeBase[]
 		  {
+			new DependencyAttribute(typeof(Online_PSSILProofSimulateFailureCurrent_HelpArea_1414204363_537321620_1_MenuItemsList_GlobalDep), new string[] {}),
 			new EDDMenuConstraintAttribute(),
 			new ConstantEDDMenuStyleAttribute("HELPPAGE"),
 			new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.EDMM_CONTAINER),
@@ -148,6 +149,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 		  return new DataObjectDecoratorAttributeBase[]
 		  {
+			new DependencyAttribute(typeof(Online_HeartbeatMonitoringSSD_1540753638_1923816167_1_MenuItemsList_GlobalDep), new string[] { "Parameters.SSD_BaselineIsAvailable_1", "Parameters.SSD_SSDActive_1" }),
 			new EDDMenuConstraintAttribute(),
 			new NotPrintableAttribute(),
 			new ConstantEDDMenuStyleAttribute(EnumMenuStyle.EDMS_MENU_U),
@@ -242,6 +244,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 		  return new DataObjectDecoratorAttributeBase[]
 		  {
+			new DependencyAttribute(typeof(Online_SILLockingCode_HelpArea_1601306887_905311333_1_MenuItemsList_GlobalDep), new string[] {}),
 			new EDDMenuConstraintAttribute(),
 			new ConstantEDDMenuStyleAttribute("HELPPAGE"),
 			new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.EDMM_CONTAINER),

@@ -23,6 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 
           private static DataObjectDecoratorAttributeBase[] Online_SILLockOutputSettings_HelpArea_645571562_905311333_1_Attrs() {
                return new DataObjectDecoratorAttributeBase[]{
+                    new DependencyAttribute(typeof(Online_SILLockOutputSettings_HelpArea_645571562_905311333_1_MenuItemsList_GlobalDep), new string[] {}),
                     new EDDMenuConstraintAttribute(),
                     new ConstantEDDMenuStyleAttribute("HELPPAGE"),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.mma_none),
@@ -54,6 +55,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 
           private static DataObjectDecoratorAttributeBase[] Online_HBVerificationPressureSensor_HelpArea_682926801_733475202_1_Attrs() {
                return new DataObjectDecoratorAttributeBase[]{
+                    new DependencyAttribute(typeof(Online_HBVerificationPressureSensor_HelpArea_682926801_733475202_1_MenuItemsList_GlobalDep), new string[] {}),
                     new EDDMenuConstraintAttribute(),
                     new ConstantEDDMenuStyleAttribute("HELPPAGE"),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.mma_none),
@@ -148,6 +150,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 
           private static DataObjectDecoratorAttributeBase[] Online_PSHeartbeatVerification_733475202_1923816167_1_Attrs() {
                return new DataObjectDecoratorAttributeBase[]{
+                    new DependencyAttribute(typeof(Online_PSHeartbeatVerification_733475202_1923816167_1_MenuItemsList_GlobalDep), new string[] { "Parameters.Local_PrintProtocol_1" }),
                     new EDDMenuConstraintAttribute(),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
                     new ConstantEDDMenuStyleAttribute(EnumMenuStyle.men_style_group_items_400),

@@ -59,6 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static DataObjectDecoratorAttributeBase[] Online_CharacterTest_HelpArea_1074627039_905311333_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
+                    new DependencyAttribute(typeof(Online_CharacterTest_HelpArea_1074627039_905311333_1_MenuItemsList_GlobalDep), new string[] {}),
                     new EDDMenuConstraintAttribute(),
                     new ConstantEDDMenuStyleAttribute("HELPPAGE"),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ),
@@ -134,6 +135,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static DataObjectDecoratorAttributeBase[] Online_SSDBaselineSignal_HelpArea_1100336855_1540753638_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
+                    new DependencyAttribute(typeof(Online_SSDBaselineSignal_HelpArea_1100336855_1540753638_1_MenuItemsList_GlobalDep), new string[] {}),
                     new EDDMenuConstraintAttribute(),
                     new ConstantEDDMenuStyleAttribute("HELPPAGE"),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ),
@@ -239,6 +241,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static DataObjectDecoratorAttributeBase[] Online_SPDConfiguration_HelpArea_1232158806_1777267271_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
+                    new DependencyAttribute(typeof(Online_SPDConfiguration_HelpArea_1232158806_1777267271_1_MenuItemsList_GlobalDep), new string[] {}),
                     new EDDMenuConstraintAttribute(),
                     new ConstantEDDMenuStyleAttribute("HELPPAGE"),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ),
