@@ -298,18 +298,24 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         {
         }
 
-        /// <summary>The frame presses a button: the rule calculates the step, then the outcome of its writes.</summary>
+        /// <summary>The frame presses a button: the rule calculates the step, then, if the step wrote a parameter, the outcome of its writes.</summary>
         public void Press(EButtonType type)
         {
             ButtonControl button = new ButtonControl(type);
+            _written = false;
             _writeFailed = false;
             Calculate("button", button);
-            button.Start = false;
-            button.Success = !_writeFailed;
-            button.Error = _writeFailed;
-            Calculate("button", button);
+            if (_written)
+            {
+                button.Start = false;
+                button.Success = !_writeFailed;
+                button.Error = _writeFailed;
+                Calculate("button", button);
+            }
             Calculate("page", null);
         }
+
+        private bool _written;
 
         private bool _writeFailed;
 
@@ -320,14 +326,26 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             OnCurrentPageChanged(old, page);
         }
 
+        /// <summary>Goes to the next page whose menu item is valid (the last page at most).</summary>
         protected void JumpToNext()
         {
-            JumpTo(CurrentPage + 1);
+            int page = CurrentPage + 1;
+            while (page < Menu.Items.Length - 1 && !Menu.IsItemValid(page))
+            {
+                page++;
+            }
+            JumpTo(page);
         }
 
+        /// <summary>Goes to the previous page whose menu item is valid (the first page at least).</summary>
         protected void JumpToPrevious()
         {
-            JumpTo(CurrentPage - 1);
+            int page = CurrentPage - 1;
+            while (page > 0 && !Menu.IsItemValid(page))
+            {
+                page--;
+            }
+            JumpTo(page);
         }
 
         protected void SetItemValidity(int index, bool valid)
@@ -348,7 +366,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         private void WriteParameter(DataObjectBase parameter, object value, EButtonType buttonType)
         {
             string reason = parameter.Write(Convert.ChangeType(value, parameter.ObjectValue.GetType(), CultureInfo.InvariantCulture));
-            _writeFailed = reason != null;
+            _written = true;
+            _writeFailed |= reason != null;
             OnParameterWritten(parameter, buttonType, reason == null);
         }
 

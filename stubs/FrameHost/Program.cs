@@ -158,8 +158,12 @@ namespace FrameHost
 
         private void ShowWizard()
         {
-            Console.WriteLine("wizard " + _wizard.Menu.Label + ", page " + _wizard.CurrentPage);
-            ShowMenu(_wizard.Menu);
+            // The wizard's pages are its menu's items; a page shows the items of the menu it names.
+            MenuListItem[] pages = _wizard.Menu.Items;
+            int page = _wizard.CurrentPage;
+            EDDMenuDataObject pageMenu = page < pages.Length && pages[page].Reference != null ? _wizard.Menu.Parent.ResolveDataObject(pages[page].Reference) as EDDMenuDataObject : null;
+            Console.WriteLine("wizard " + _wizard.Menu.Label + ", page " + page + " of 0.." + (pages.Length - 1) + (page < pages.Length && _wizard.Menu.IsItemValid(page) ? string.Empty : " (invalid)"));
+            ShowMenu(pageMenu ?? _wizard.Menu);
             foreach (WizardButton button in new[] { _wizard.Previous, _wizard.Next, _wizard.Abort })
             {
                 Console.WriteLine("  [" + (button.Label == null ? button.Type.ToString() : button.Label.Text) + "] " + (button.Visible ? (button.Enabled ? "enabled" : "disabled") : "hidden"));
