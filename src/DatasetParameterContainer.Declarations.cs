@@ -328,7 +328,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		public EDDEnumerated16DataObject SIL_SILBluetoothLocking_1;
 		public EDDEnumerated16DataObject SIL_SILProofTestActions_1;
 		public EDDEnumerated8DataObject SIL_SILState_1;
-		public EDDFloatDataObject SPV_AlarmDelay_1;
 		public EDDFloatDataObject SPV_ClampingVoltagePointerMax_1;
 		public EDDFloatDataObject SPV_ClampingVoltagePointerMin_1;
 		public EDDFloatDataObject SPV_ClampingVoltage_1;
@@ -457,5 +456,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		public EDDStringASCIIDataObject SU_ScaledVariableCustomUnitText_1;
 		public EDDEnumerated16DataObject SU_ScaledVariableUnit_1_Local;
 		public EDDEnumerated16DataObject SerienNrParameter;
+
+		// Declared only by the removed attributed copy in DeviceModelResources/BuiltAddIn/DatasetParameterContainer.cs.
+		public EDDFloatDataObject SPV_AlarmDelay_1;
+
+		// The first argument of both HeartbeatMonitoringSPD wizards (a bit enumeration: bit 1 ticks "I have read the
+		// warning texts"); no file declares it.
+		public EDDBitEnumerated8DataObject SPV_SPDWelcomeCheckbox_1;
 	}
 }

@@ -190,12 +190,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             return EnumItems.FirstOrDefault(item => item.Value == value);
         }
 
-        /// <summary>Sets the value unchecked, as rules and the device do, converted to this object's value type.</summary>
-        public void SetValue(object value)
-        {
-            object current = ObjectValue;
-            SetObjectValue(current == null || value == null ? value : Convert.ChangeType(value, current.GetType(), CultureInfo.InvariantCulture));
-        }
 
         protected void OnValueChanged()
         {

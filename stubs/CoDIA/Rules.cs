@@ -145,7 +145,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             _arguments = arguments;
             foreach (DataObjectBase source in Sources)
             {
-                source.ValueChanged += (sender, e) => Calculate();
+                source.ValueChanged += (sender, e) => DependencyEngine.Run(Calculate);
             }
         }
 
@@ -187,22 +187,26 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         void Execute(DataObjectBase button, DataObjectBase[] arguments);
     }
 
+    /// <summary>
+    /// The type of a wizard button, under the names the rules use for it: the Next button (Next, Apply, SELECT, ...),
+    /// the Previous button and the Abort button (Abort, Cancel, BACK, Close_Button; its label is "Cancel" or "End of sequence").
+    /// </summary>
     public enum EButtonType
     {
         Next = 1,
         NextButtonType = 1,
         Next_Button = 1,
+        Apply = 1,
+        SELECT = 1,
         Previous = 2,
         PREVIOUS = 2,
         PreviousButtonType = 2,
         Previous_Button = 2,
-        BACK = 7,
         Abort = 3,
         AbortButtonType = 3,
         Cancel = 3,
-        Apply = 1,
-        SELECT = 5,
-        Close_Button = 6
+        BACK = 3,
+        Close_Button = 3
     }
 
     /// <summary>The button press a wizard rule calculates for: Start before the step, Success or Error after its write.</summary>
@@ -319,33 +323,27 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 
         private bool _writeFailed;
 
+        /// <summary>Goes to the page; a page whose menu item is invalid is passed over in the direction of the jump.</summary>
         protected void JumpTo(int page)
         {
             int old = CurrentPage;
+            int step = page < old ? -1 : 1;
+            while (page > 0 && page < Menu.Items.Length - 1 && !Menu.IsItemValid(page))
+            {
+                page += step;
+            }
             CurrentPage = (ushort)page;
             OnCurrentPageChanged(old, page);
         }
 
-        /// <summary>Goes to the next page whose menu item is valid (the last page at most).</summary>
         protected void JumpToNext()
         {
-            int page = CurrentPage + 1;
-            while (page < Menu.Items.Length - 1 && !Menu.IsItemValid(page))
-            {
-                page++;
-            }
-            JumpTo(page);
+            JumpTo(CurrentPage + 1);
         }
 
-        /// <summary>Goes to the previous page whose menu item is valid (the first page at least).</summary>
         protected void JumpToPrevious()
         {
-            int page = CurrentPage - 1;
-            while (page > 0 && !Menu.IsItemValid(page))
-            {
-                page--;
-            }
-            JumpTo(page);
+            JumpTo(CurrentPage - 1);
         }
 
         protected void SetItemValidity(int index, bool valid)
@@ -386,7 +384,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             _arguments = arguments;
             foreach (DataObjectBase argument in arguments.Where(argument => argument != null))
             {
-                argument.ValueChanged += (sender, e) => Calculate("value", null);
+                argument.ValueChanged += (sender, e) => DependencyEngine.Run(() => Calculate("value", null));
             }
             JumpTo(0);
         }
@@ -481,7 +479,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             return paths.Select(path => owner.Parent.ResolveDataObject(path)).ToArray();
         }
 
-        private static void Run(Action calculation)
+        /// <summary>Runs a calculation; one that fails is traced, as the frame does, and the others go on.</summary>
+        internal static void Run(Action calculation)
         {
             try
             {

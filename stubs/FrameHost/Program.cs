@@ -129,8 +129,15 @@ namespace FrameHost
                     Console.WriteLine(opened == null ? "done" : "opens " + opened);
                     if (opened != null)
                     {
-                        EDDMenuDataObject next = FindOrNull<EDDMenuDataObject>(opened);
-                        if (next != null)
+                        // A menu path ("rootMenu;A;B") opens its last menu; a wizard's menu opens the wizard.
+                        EDDMenuDataObject next = FindOrNull<EDDMenuDataObject>(opened.Split(';').Last());
+                        SequenceRule wizard = next == null ? null : next.Root.Engine.GetSequence(next);
+                        if (wizard != null)
+                        {
+                            _wizard = wizard;
+                            ShowWizard();
+                        }
+                        else if (next != null)
                         {
                             ShowMenu(next);
                         }

@@ -1,3 +1,6 @@
+using System;
+using System.Globalization;
+using System.Linq;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
@@ -42,6 +45,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.Tests
         public EDDMenuDataObject Menu(string name)
         {
             return (Session.ResolveDataObject(name) ?? Master.ResolveDataObject(name)) as EDDMenuDataObject;
+        }
+
+        /// <summary>Writes the value of an enumeration item, chosen by its label, as the frame does.</summary>
+        public void Choose(string name, string label)
+        {
+            DataObjectBase parameter = Parameter(name);
+            uint value = parameter.EnumItems.Single(item => item.Text.Text == label).Value;
+            Write(name, Convert.ChangeType(value, parameter.ObjectValue.GetType(), CultureInfo.InvariantCulture));
         }
 
         /// <summary>Writes a value as the frame does; fails the test when the write is refused.</summary>

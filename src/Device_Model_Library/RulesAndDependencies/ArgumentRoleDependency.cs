@@ -75,8 +75,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     }
 
     /// <summary>
-    /// Passes its data object's value on: whenever the value changes it is written into each argument,
-    /// as SPV_DiagListItem1Union_1_DiagnoseWizard does.
+    /// Passes its data object's value on: whenever the value changes it is written into each argument of the same
+    /// data-object class, as SPV_DiagListItem1Union_1_DiagnoseWizard does; the argument's own rules check the write.
     /// </summary>
     public abstract class ValueForwardingDependency : FarValueDependency
     {
@@ -85,9 +85,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             foreach (DataObjectBase argument in _arguments)
             {
                 calcInfo.CheckArgument(argument);
-                if (argument != null)
+                if (argument != null && argument.GetType() == DataObject.GetType())
                 {
-                    argument.SetValue(DataObject.ObjectValue);
+                    argument.Write(DataObject.ObjectValue);
                 }
             }
         }
