@@ -329,12 +329,6 @@ namespace CoDIA.Extension.EDDDataTypes.List
             : base(items)
         {
         }
-
-        /// <summary>The item that has the value, or null.</summary>
-        public IEnumListItem Find(uint value)
-        {
-            return Find(item => item.Value == value);
-        }
     }
 
     public class BitEnumItemsList : List<IBitEnumListItem>

@@ -235,12 +235,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             ApplyDefault();
         }
 
-        internal void Initialize(string name, DataObjectContainerBase parent, IEnumerable<DataObjectDecoratorAttributeBase> attributes)
-        {
-            DataObjectDecoratorAttributeBase[] array = attributes.ToArray();
-            Initialize(name, parent, () => array);
-        }
-
         private bool UserLevelAllows(UserLevelValidityAttribute validity)
         {
             return validity == null || UserLevelAllows(validity.Level, validity.UserLevelPath);

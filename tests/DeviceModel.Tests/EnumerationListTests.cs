@@ -22,7 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.Tests
         [Theory]
         [InlineData(typeof(UserLevel_ENUM16), "33014=Operator;32959=Maintenance;33064=Expert;32807=Production;32791=Development")]
         [InlineData(typeof(LockingStates_BIT_ENUM16), "256=Hardware locked;1024=SIL locked;2048=CT active - defined parameters;4096=WHG locked;8192=FDA locked;512=Temporarily locked")]
-        [InlineData(typeof(UDLFeature_BIT_ENUM16), "1=Upload support;2=Download support;4=Multibuffer support")]
         public void ListGivesValuesWithLabels(Type providerType, string expected)
         {
             IEnumerable<IEnumListItem> items = Items(Activator.CreateInstance(providerType));

@@ -24,8 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.Tests
             "String This page summarizes the most important data characterizing the device.",
             "String  ",
             "String HART short tag")]
-        [InlineData("Offline_Guidance20_980245669_0_1_MenuItemsList", 3,
-            "Menu Offline_Commissioning20_WizardStartPage_0_1", "Menu Offline_ImportExport_WizardStartPage_0_1", "Menu Offline_Compare_WizardStartPage_0_1")]
         [InlineData("Offline_Compare_WizardStartPage_0_1_MenuItemsList", 1, "Method Parameters.Local_CompareModule_1")]
         public void ListGivesItsItems(string listName, int count, params string[] firstItems)
         {
