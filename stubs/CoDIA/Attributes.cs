@@ -229,13 +229,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
         public ConstantDefaultValueAttribute(Type modifier, string parameter)
             : base(null)
         {
-            Modifier = modifier;
-            Parameter = parameter;
         }
-
-        public Type Modifier { get; }
-
-        public string Parameter { get; }
     }
 
     public class ConstantStringValidationRegexAttribute : DataObjectDecoratorAttributeBase
@@ -462,7 +456,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 
         public UserLevelAttribute(long readLevel, long writeLevel)
         {
-            ReadLevel = readLevel;
             WriteLevel = writeLevel;
         }
 
@@ -477,8 +470,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public UserLevelAttribute(UserLevelType readLevel, UserLevelType writeLevel) : this((long)readLevel, (long)writeLevel) { }
         public UserLevelAttribute(UserLevelType readLevel) : this((long)readLevel) { }
         public UserLevelAttribute(MenuUserLevelWithFactoryMode readLevel, MenuUserLevelWithFactoryMode writeLevel) : this((long)readLevel, (long)writeLevel) { }
-
-        public long ReadLevel { get; }
 
         public long WriteLevel { get; }
 

@@ -133,7 +133,6 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         public string[] CustomOptions { get; set; }
         public MenuLabelFontStyle FontStyle { get; set; }
         public Color ForeColor1Value { get; set; }
-        public bool WordWrapping { get; }
 
         public StringMenuListItem()
         {
@@ -168,7 +167,6 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         public StringMenuListItem(LocalizedString text, int wrapping, global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font font, bool activeByReference = false, params string[] contextReferences)
         {
             Text = text;
-            WordWrapping = wrapping == Wordwrap;
             Font = font;
             CustomOptions = contextReferences;
         }

@@ -562,13 +562,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework
         protected DataObjectContainerDatasetBase(DataObjectContainerBase master, int version)
         {
             Master = master;
-            Version = version;
             master.Start();
         }
 
         public DataObjectContainerBase Master { get; }
-
-        public int Version { get; }
     }
 }
 
