@@ -129,6 +129,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // check all arguments
             this.calcInfo.CheckArgument(PrescriptionTimeoutCounter);
             
+            this.calcInfo.CheckArgument(SILPreparationMask);
             this.calcInfo.CheckArgument(DeviceErrorFlags);
 
             this.calcInfo.CheckArgument(ErrorCodeSILZeroCheck);
