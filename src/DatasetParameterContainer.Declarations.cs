@@ -457,7 +457,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		public EDDEnumerated16DataObject SU_ScaledVariableUnit_1_Local;
 		public EDDEnumerated16DataObject SerienNrParameter;
 
-		// Declared only by the removed attributed copy in DeviceModelResources/BuiltAddIn/DatasetParameterContainer.cs.
+		// Declared only by the removed attributed copy in DatasetParameterContainer.SequenceContainers.cs.
 		public EDDFloatDataObject SPV_AlarmDelay_1;
 
 		// The first argument of both HeartbeatMonitoringSPD wizards (a bit enumeration: bit 1 ticks "I have read the
