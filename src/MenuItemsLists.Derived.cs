@@ -9,7 +9,7 @@ using System.Drawing;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-	// Derived from Online_Compare_MENU_MenuItemsList (Auswerteschaltung/ZenbeFen.Components.CoDIA.DeviceModel/Online_Compare_MENU_MenuItemsList.cs): same item, the Offline_ menu instead of the Online_ one.
+	// Derived from Online_Compare_MENU_MenuItemsList (Online_Compare_MENU_MenuItemsList.cs): same item, the Offline_ menu instead of the Online_ one.
 	internal class Offline_Compare_MENU_MenuItemsList : IEDDMenuItemsListProvider
 	{
 		public MenuListItem[] GetList()
@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
 	}
 
-	// Derived from Online_SPDInformation_29113553_1777267271_1_MenuItemsList (app/src/main/java/DeviceModel/DeviceModel.cs): same items, the Offline_ help area instead of the Online_ one.
+	// Derived from Online_SPDInformation_29113553_1777267271_1_MenuItemsList (MenuItemsLists.PSMainboardToSPDInformation.cs): same items, the Offline_ help area instead of the Online_ one.
 	internal class Offline_SPDInformation_29113553_1777267271_1_MenuItemsList : IEDDMenuItemsListProvider
 	{
 		public MenuListItem[] GetList()
@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
 	}
 
-	// Derived from Online_SPDInformation_HelpArea_29113553_1777267271_1_MenuItemsList (app/src/main/java/DeviceModel/DeviceModel.cs): same items (the image data object has no Online_/Offline_ prefix).
+	// Derived from Online_SPDInformation_HelpArea_29113553_1777267271_1_MenuItemsList (MenuItemsLists.PSMainboardToSPDInformation.cs): same items (the image data object has no Online_/Offline_ prefix).
 	internal class Offline_SPDInformation_HelpArea_29113553_1777267271_1_MenuItemsList : IEDDMenuItemsListProvider
 	{
 		public MenuListItem[] GetList()
@@ -316,7 +316,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
 	}
 
-	// Derived from Upload_Root_MenuItemsList (generated-code/ZenbeFen.Components.CoDIA.DeviceModel.CSharp/Class_MenuItemsList.cs), mirrored item for item: "Restore" is the dataset of all parameters (DownloadDataset_ENUM16, key "Dataset_AllParameters").
+	// Derived from Upload_Root_MenuItemsList (MenuItemsLists.OutputSettingsScaledVariable1ToHARTBurstMessage_Menu_Instance.cs), mirrored item for item: "Restore" is the dataset of all parameters (DownloadDataset_ENUM16, key "Dataset_AllParameters").
 	internal class Download_Dataset_Restore_MenuItemsList : IEDDMenuItemsListProvider
 	{
 		public MenuListItem[] GetList()
