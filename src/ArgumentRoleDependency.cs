@@ -17,7 +17,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     public abstract class ArgumentRoleDependency : AttributeDependency
     {
-        private const int LockingBits = 256 | 512 | 1024 | 4096;
+        private const LockingStates_BIT_ENUM16.LockingStates_BIT_ENUM16_List LockingBits =
+            LockingStates_BIT_ENUM16.LockingStates_BIT_ENUM16_List.LockingStates_HardwareLocked
+            | LockingStates_BIT_ENUM16.LockingStates_BIT_ENUM16_List.LockingStates_SoftwareLocked
+            | LockingStates_BIT_ENUM16.LockingStates_BIT_ENUM16_List.LockingStates_SILLocked
+            | LockingStates_BIT_ENUM16.LockingStates_BIT_ENUM16_List.LockingStates_WHGLocked;
 
         public override void DoCalculate(CalcInfo calcInfo)
         {
@@ -36,7 +40,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 string name = argument.Name;
                 if (name == "STD_LockingState_1")
                 {
-                    DataObject.IsDeviceWritable = (ToNumber(argument) & LockingBits) == 0;
+                    DataObject.IsDeviceWritable = (ToNumber(argument) & (uint)LockingBits) == 0;
                     calcInfo.CheckAttribute(DataObject, "Handling");
                 }
                 else if (name.StartsWith("MDI_ModuleAvailable_", StringComparison.Ordinal) || name == "DISP_DotMatrixDisplayAvailable_1")

@@ -187,9 +187,9 @@ namespace FrameHost
                 DataObjectBase target = item.Reference == null ? null : menu.Parent.ResolveDataObject(item.Reference);
                 bool valid = menu.IsItemValid(i) && (target == null || target.IsValid);
                 string text;
-                if (item is StringMenuListItem)
+                if (item is StringMenuListItem stringItem)
                 {
-                    text = "text  " + (((StringMenuListItem)item).Text == null ? string.Empty : ((StringMenuListItem)item).Text.Text.Replace("\n", " "));
+                    text = "text  " + (stringItem.Text == null ? string.Empty : stringItem.Text.Text.Replace("\n", " "));
                 }
                 else if (target == null)
                 {
