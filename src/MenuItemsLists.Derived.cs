@@ -9,7 +9,7 @@ using System.Drawing;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-	// Derived from Online_Compare_MENU_MenuItemsList (Online_Compare_MENU_MenuItemsList.cs): same item, the Offline_ menu instead of the Online_ one.
+	// Derived from Online_Compare_MENU_MenuItemsList: same item, the Offline_ menu instead of the Online_ one.
 	internal class Offline_Compare_MENU_MenuItemsList : IEDDMenuItemsListProvider
 	{
 		public MenuListItem[] GetList()
